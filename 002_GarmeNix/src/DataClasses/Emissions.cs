@@ -23,7 +23,7 @@ namespace GarmeNix.DataClasses
         public void loadValues()
         {
             // A missing file leaves the list empty and shows no message.
-            if (System.IO.File.Exists("Data\\Emissions.xml"))
+            if (System.IO.File.Exists("Data/Emissions.xml"))
             {
                 try
                 {
@@ -31,7 +31,7 @@ namespace GarmeNix.DataClasses
                     // With no resolver, the document cannot fetch external entities or a DTD while
                     // loading.
                     doc.XmlResolver = null;
-                    doc.Load("Data\\Emissions.xml");
+                    doc.Load("Data/Emissions.xml");
 
                     XmlNodeList xmlCountryList = doc.SelectNodes("emissions/country");
                     XmlElement nameElement;

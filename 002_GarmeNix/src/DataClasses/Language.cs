@@ -299,7 +299,7 @@ namespace GarmeNix.DataClasses
         public void changeLanguage()
         {
             // open language xml file from default location
-            if (File.Exists("Options\\Options.xml"))
+            if (File.Exists("Options/Options.xml"))
             {
                 // Use the text reader to instantiate the XmlTextReader object:
                 try
@@ -307,7 +307,7 @@ namespace GarmeNix.DataClasses
                     // The path is relative, so it resolves against the process's current directory
                     // and not against the executable's folder. The error message below shows that
                     // directory for this reason.
-                    XmlTextReader xmlReader = new XmlTextReader("Options\\Options.xml");
+                    XmlTextReader xmlReader = new XmlTextReader("Options/Options.xml");
                     // With no resolver, the reader does not fetch external DTDs or entities
                     // referenced by the file.
                     xmlReader.XmlResolver = null;
@@ -337,19 +337,19 @@ namespace GarmeNix.DataClasses
             {
                 // At this point m_sFileNotFound still holds its English default or the value from
                 // an earlier call, because this field is never read from a language file.
-                MessageBox.Show(m_sFileNotFound + Directory.GetCurrentDirectory() + "\\Options\\Options.xml");
+                MessageBox.Show(m_sFileNotFound + Directory.GetCurrentDirectory() + "/Options/Options.xml");
             }
 
 
             // open selected language xml file
-            if (File.Exists("Options\\Language" + m_sLanguage + ".xml"))
+            if (File.Exists("Options/Language" + m_sLanguage + ".xml"))
             {
                 // Use the text reader to instantiate the XmlTextReader object:
                 try
                 {
                     // The language name read above goes straight into the file name, so it must
                     // match the suffix of an existing file exactly.
-                    XmlTextReader xmlReader = new XmlTextReader("Options\\Language" + m_sLanguage + ".xml");
+                    XmlTextReader xmlReader = new XmlTextReader("Options/Language" + m_sLanguage + ".xml");
                     xmlReader.XmlResolver = null;
                     while (xmlReader.Read())
                     {
@@ -1332,7 +1332,7 @@ namespace GarmeNix.DataClasses
             {
                 // When the language file is missing, every string keeps its current value.
                 // m_sLanguage still holds the name read from Options.xml.
-                MessageBox.Show(m_sFileNotFound + Directory.GetCurrentDirectory() + "\\Options\\Language" + m_sLanguage + ".xml");
+                MessageBox.Show(m_sFileNotFound + Directory.GetCurrentDirectory() + "/Options/Language" + m_sLanguage + ".xml");
             }
         }
 
@@ -2133,6 +2133,14 @@ namespace GarmeNix.DataClasses
         public string getFanCalculatorRadioButton()
         {
             return m_sFanCalculatorRadioButton;
+        }
+
+        /// <summary>
+        /// Returns label for compressor calculator radio button
+        /// </summary>
+        public string getCompressorCalculatorRadioButton()
+        {
+            return m_sCompressorCalculatorRadioButton;
         }
 
         /// <summary>

@@ -2863,7 +2863,7 @@ namespace GarmeNix.DataClasses
                     // The relative path is resolved against the current working directory, so that
                     // directory must contain Options\Options.xml. A failure to load or save it
                     // escapes this method unless it is an XmlException.
-                    xmlOption.Load("Options\\Options.xml");
+                    xmlOption.Load("Options/Options.xml");
 
                     // Units
                     XmlElement xeUnits = (XmlElement)xmlDoc.SelectSingleNode("project/units");
@@ -2884,7 +2884,7 @@ namespace GarmeNix.DataClasses
 
                     // Options are saved even if a later step of the load fails, so the units of a
                     // half-loaded file stay in effect.
-                    xmlOption.Save("Options\\Options.xml");
+                    xmlOption.Save("Options/Options.xml");
 
 
                     XmlElement projectInformation = (XmlElement)xmlDoc.SelectSingleNode("project/projectInformation");

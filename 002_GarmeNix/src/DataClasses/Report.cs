@@ -1,10 +1,9 @@
 using System;
-using PdfSharp.Pdf;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.Rendering;
+using MigraDocCore.DocumentObjectModel.MigraDoc.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.Rendering;
 using GarmeNix.Enums;
-using GarmeNix.GraphModule;
 using System.Data;
 
 namespace GarmeNix.DataClasses
@@ -28,10 +27,10 @@ namespace GarmeNix.DataClasses
         /// <summary>
         /// Builds the report document but does not render it. The caller gets a PdfDocumentRenderer
         /// with the document attached and must call RenderDocument before the PDF pages exist. The
-        /// images are loaded from relative paths, so they are looked up against the working
-        /// directory when rendering runs, not when this method runs.
+        /// images are loaded from relative paths against the working directory when this method
+        /// runs, so they must exist before it is called.
         /// </summary>
-        public MigraDoc.Rendering.PdfDocumentRenderer CreateDocument()
+        public MigraDocCore.Rendering.PdfDocumentRenderer CreateDocument()
         {
             Document doc = new Document();
 
@@ -94,8 +93,8 @@ namespace GarmeNix.DataClasses
 
             // The logo is placed at the right of the footer. Its height is fixed at 18 and its
             // width follows from the image's own aspect ratio.
-            MigraDoc.DocumentObjectModel.Shapes.Image imageFooter = section2.Footers.Primary.AddImage("Images\\Logo.jpg");
-            imageFooter.Left =  MigraDoc.DocumentObjectModel.Shapes.ShapePosition.Right;            
+            MigraDocCore.DocumentObjectModel.Shapes.Image imageFooter = section2.Footers.Primary.AddImage(ImageSource.FromFile("Images/Logo.jpg"));
+            imageFooter.Left =  MigraDocCore.DocumentObjectModel.Shapes.ShapePosition.Right;            
             imageFooter.Height  = 18;
 
             // The two line breaks push the title and version line below the logo, which sits in
@@ -108,7 +107,7 @@ namespace GarmeNix.DataClasses
 
             // The true argument makes the renderer write text as Unicode, so localized labels with
             // non-Latin characters survive.
-            PdfDocumentRenderer pdfPageRenderer = new PdfDocumentRenderer(true, PdfFontEmbedding.Default);
+            PdfDocumentRenderer pdfPageRenderer = new PdfDocumentRenderer(true);
             pdfPageRenderer.Document = doc;
             return pdfPageRenderer;
         }
@@ -128,16 +127,16 @@ namespace GarmeNix.DataClasses
 
             Paragraph paragraphTop = section.AddParagraph();
             paragraphTop.Format.Alignment = ParagraphAlignment.Center;
-            MigraDoc.DocumentObjectModel.Shapes.Image imageOne = paragraphTop.AddImage("Images\\Cover.jpg");
+            MigraDocCore.DocumentObjectModel.Shapes.Image imageOne = paragraphTop.AddImage(ImageSource.FromFile("Images/Cover.jpg"));
             imageOne.Width = 560;
-            imageOne.Left = MigraDoc.DocumentObjectModel.Shapes.ShapePosition.Center;            
+            imageOne.Left = MigraDocCore.DocumentObjectModel.Shapes.ShapePosition.Center;            
             paragraphTop.AddLineBreak();
 
-            MigraDoc.DocumentObjectModel.Shapes.Image imageTwo = paragraphTop.AddImage("Images\\Waves.jpg");
+            MigraDocCore.DocumentObjectModel.Shapes.Image imageTwo = paragraphTop.AddImage(ImageSource.FromFile("Images/Waves.jpg"));
             // Scaling by 0.69 keeps the wave image at a fixed fraction of its own pixel size,
             // independent of the cover width set above.
             imageTwo.ScaleWidth = 0.69;
-            imageTwo.Left = MigraDoc.DocumentObjectModel.Shapes.ShapePosition.Center;
+            imageTwo.Left = MigraDocCore.DocumentObjectModel.Shapes.ShapePosition.Center;
 
             Font mainTitleFont = new Font("Verdana", 18);
             Font customerHeaderFont = new Font("Verdana", 10);
@@ -215,8 +214,8 @@ namespace GarmeNix.DataClasses
             paragraph.Format.Alignment = ParagraphAlignment.Center;
             paragraph.AddLineBreak();
             paragraph.AddLineBreak();
-            MigraDoc.DocumentObjectModel.Shapes.Image image = paragraph.AddImage("Images\\Logo.jpg");                       
-            image.Left = MigraDoc.DocumentObjectModel.Shapes.ShapePosition.Center;
+            MigraDocCore.DocumentObjectModel.Shapes.Image image = paragraph.AddImage(ImageSource.FromFile("Images/Logo.jpg"));                       
+            image.Left = MigraDocCore.DocumentObjectModel.Shapes.ShapePosition.Center;
             image.Height = 40;
         }
 
@@ -680,8 +679,8 @@ namespace GarmeNix.DataClasses
 
             // The graph is read from "energygraph.png" in the working directory. The file must be
             // written before the document is rendered, because MigraDoc only loads it then.
-            MigraDoc.DocumentObjectModel.Shapes.Image image = section.AddImage("energygraph.png");
-            image.Left = MigraDoc.DocumentObjectModel.Shapes.ShapePosition.Center;
+            MigraDocCore.DocumentObjectModel.Shapes.Image image = section.AddImage(ImageSource.FromFile("energygraph.png"));
+            image.Left = MigraDocCore.DocumentObjectModel.Shapes.ShapePosition.Center;
             image.Width = 500;
 
 
@@ -1343,8 +1342,8 @@ namespace GarmeNix.DataClasses
 
             // Uses the same "energygraph.png" file as the pump and compressor reports. It shows
             // whatever graph was written last.
-            MigraDoc.DocumentObjectModel.Shapes.Image image = section.AddImage("energygraph.png");
-            image.Left = MigraDoc.DocumentObjectModel.Shapes.ShapePosition.Center;
+            MigraDocCore.DocumentObjectModel.Shapes.Image image = section.AddImage(ImageSource.FromFile("energygraph.png"));
+            image.Left = MigraDocCore.DocumentObjectModel.Shapes.ShapePosition.Center;
             image.Width = 500;
 
 
@@ -2043,8 +2042,8 @@ namespace GarmeNix.DataClasses
             paragraphDiagram.AddLineBreak();
             paragraphDiagram.AddLineBreak();
 
-            MigraDoc.DocumentObjectModel.Shapes.Image image = section.AddImage("energygraph.png");
-            image.Left = MigraDoc.DocumentObjectModel.Shapes.ShapePosition.Center;
+            MigraDocCore.DocumentObjectModel.Shapes.Image image = section.AddImage(ImageSource.FromFile("energygraph.png"));
+            image.Left = MigraDocCore.DocumentObjectModel.Shapes.ShapePosition.Center;
             image.Width = 500;
 
 

@@ -125,11 +125,11 @@ namespace GarmeNix.UserInterface.Dialogs
 
         private void readOptions()
         {
-            if(File.Exists("Options\\Options.xml"))
+            if(File.Exists("Options/Options.xml"))
             {
                 try
                 {
-                    XmlTextReader reader = new XmlTextReader("Options\\Options.xml");
+                    XmlTextReader reader = new XmlTextReader("Options/Options.xml");
                     // With no resolver, external DTDs and entities are not fetched.
                     reader.XmlResolver = null;
 
@@ -197,7 +197,7 @@ namespace GarmeNix.UserInterface.Dialogs
             }
             else
             {
-                MessageBox.Show(m_sFileNotFound + Directory.GetCurrentDirectory() + @"\Options\Options.xml");
+                MessageBox.Show(m_sFileNotFound + Directory.GetCurrentDirectory() + "/Options/Options.xml");
             }
         }
 
@@ -209,13 +209,13 @@ namespace GarmeNix.UserInterface.Dialogs
         private void okButton_Click(object sender, EventArgs e)
         {
             // Existing elements are rewritten, but elements absent from the file are never added.
-            if (File.Exists("Options\\Options.xml"))
+            if (File.Exists("Options/Options.xml"))
             {
                 try
                 {
                     XmlDocument xmlDoc = new XmlDocument();
                     xmlDoc.XmlResolver = null;
-                    xmlDoc.Load("Options\\Options.xml");
+                    xmlDoc.Load("Options/Options.xml");
 
                     XmlNode rootNode = xmlDoc.DocumentElement;
                     // Only direct children of the root element are matched.
@@ -261,7 +261,7 @@ namespace GarmeNix.UserInterface.Dialogs
                             node.InnerText = this.decimalSeparatorComboBox.Text.Trim();
                         }
 
-                        xmlDoc.Save("Options\\Options.xml");
+                        xmlDoc.Save("Options/Options.xml");
                     }
                 }
                 catch (XmlException ex)
@@ -271,7 +271,7 @@ namespace GarmeNix.UserInterface.Dialogs
             }
             else
             {
-                MessageBox.Show(m_sFileNotFound + Directory.GetCurrentDirectory() + @"\Options\Options.xml");
+                MessageBox.Show(m_sFileNotFound + Directory.GetCurrentDirectory() + "/Options/Options.xml");
             }
 
             // Closes whether saving succeeded, failed or found no file. No DialogResult is set.

@@ -3,17 +3,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
 
-using GarmeNix.Logic.Graph;
-using GarmeNix.Logic.Calculator;
 using GarmeNix.DataClasses;
-using GarmeNix.UserInterface.Menu;
 using GarmeNix.UserInterface;
 using GarmeNix.UserInterface.AppWindow;
 using System.Drawing.Drawing2D;
-using GarmeNix.UserInterface.DropDownBox;
 using MelroTix;
 
 namespace GarmeNix.UserInterface.MainWindow {

@@ -1,0 +1,426 @@
+namespace GarmeNix.UserInterface.AppWindow
+{
+    partial class MainWindow
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.selectSystemGroupBox = new System.Windows.Forms.GroupBox();
+            this.pumpCalculatorRadioButton = new System.Windows.Forms.RadioButton();
+            this.fanCalculatorRadioButton = new System.Windows.Forms.RadioButton();
+            this.compressorCalculatorRadioButton = new System.Windows.Forms.RadioButton();
+            this.pumpTabControl = new System.Windows.Forms.TabControl();
+            this.pumpSystemOverviewTabPage = new System.Windows.Forms.TabPage();
+            this.pumpDwellTimesTabPage = new System.Windows.Forms.TabPage();
+            this.pumpPaybackTabPage = new System.Windows.Forms.TabPage();
+            this.pumpCo2EmissionsTabPage = new System.Windows.Forms.TabPage();
+            this.systemOverviewPump = new GarmeNix.UserInterface.MainWindow.SystemOverviewPump();
+            this.paybackPump = new GarmeNix.UserInterface.MainWindow.PaybackPump();
+            this.co2EmissionsPump = new GarmeNix.UserInterface.MainWindow.CO2EmissionsPump();
+            this.fanTabControl = new System.Windows.Forms.TabControl();
+            this.fanSystemOverviewTabPage = new System.Windows.Forms.TabPage();
+            this.fanDwellTimesTabPage = new System.Windows.Forms.TabPage();
+            this.fanPaybackTabPage = new System.Windows.Forms.TabPage();
+            this.fanCo2EmissionsTabPage = new System.Windows.Forms.TabPage();
+            this.systemOverviewFan = new GarmeNix.UserInterface.MainWindow.SystemOverviewFan();
+            this.paybackFan = new GarmeNix.UserInterface.MainWindow.PaybackFan();
+            this.co2EmissionsFan = new GarmeNix.UserInterface.MainWindow.CO2EmissionsFan();
+            this.compressorTabControl = new System.Windows.Forms.TabControl();
+            this.compressorSystemOverviewTabPage = new System.Windows.Forms.TabPage();
+            this.compressorDwellTimesTabPage = new System.Windows.Forms.TabPage();
+            this.compressorPaybackTabPage = new System.Windows.Forms.TabPage();
+            this.compressorCo2EmissionsTabPage = new System.Windows.Forms.TabPage();
+            this.systemOverviewCompressor = new GarmeNix.UserInterface.MainWindow.SystemOverviewCompressor();
+            this.systemOverviewCompressorGraph = new GarmeNix.UserInterface.MainWindow.SystemOverviewCompressorGraph();
+            this.paybackCompressor = new GarmeNix.UserInterface.MainWindow.PaybackCompressor();
+            this.co2EmissionsCompressor = new GarmeNix.UserInterface.MainWindow.CO2EmissionsCompressor();
+            this.energyGraphPump = new GarmeNix.UserInterface.MainWindow.EnergyGraphPump();
+            this.energyGraphCompressor = new GarmeNix.UserInterface.MainWindow.EnergyGraphCompressor();
+            this.selectSystemGroupBox.SuspendLayout();
+            this.pumpTabControl.SuspendLayout();
+            this.pumpSystemOverviewTabPage.SuspendLayout();
+            this.pumpDwellTimesTabPage.SuspendLayout();
+            this.pumpPaybackTabPage.SuspendLayout();
+            this.pumpCo2EmissionsTabPage.SuspendLayout();
+            this.fanTabControl.SuspendLayout();
+            this.fanSystemOverviewTabPage.SuspendLayout();
+            this.fanDwellTimesTabPage.SuspendLayout();
+            this.fanPaybackTabPage.SuspendLayout();
+            this.fanCo2EmissionsTabPage.SuspendLayout();
+            this.compressorTabControl.SuspendLayout();
+            this.compressorSystemOverviewTabPage.SuspendLayout();
+            this.compressorDwellTimesTabPage.SuspendLayout();
+            this.compressorPaybackTabPage.SuspendLayout();
+            this.compressorCo2EmissionsTabPage.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // selectSystemGroupBox
+            // 
+            this.selectSystemGroupBox.Controls.Add(this.pumpCalculatorRadioButton);
+            this.selectSystemGroupBox.Controls.Add(this.fanCalculatorRadioButton);
+            this.selectSystemGroupBox.Controls.Add(this.compressorCalculatorRadioButton);
+            this.selectSystemGroupBox.Location = new System.Drawing.Point(6, 6);
+            this.selectSystemGroupBox.Name = "selectSystemGroupBox";
+            this.selectSystemGroupBox.Size = new System.Drawing.Size(470, 46);
+            this.selectSystemGroupBox.TabIndex = 0;
+            this.selectSystemGroupBox.TabStop = false;
+            this.selectSystemGroupBox.Text = "Select System";
+            // 
+            // pumpCalculatorRadioButton
+            // 
+            this.pumpCalculatorRadioButton.AutoSize = true;
+            this.pumpCalculatorRadioButton.Checked = true;
+            this.pumpCalculatorRadioButton.Location = new System.Drawing.Point(10, 19);
+            this.pumpCalculatorRadioButton.Name = "pumpCalculatorRadioButton";
+            this.pumpCalculatorRadioButton.Size = new System.Drawing.Size(140, 17);
+            this.pumpCalculatorRadioButton.TabIndex = 0;
+            this.pumpCalculatorRadioButton.TabStop = true;
+            this.pumpCalculatorRadioButton.Text = "Pump Calculator";
+            this.pumpCalculatorRadioButton.UseVisualStyleBackColor = true;
+            this.pumpCalculatorRadioButton.CheckedChanged += new System.EventHandler(this.calculatorRadioButton_CheckedChanged);
+            // 
+            // fanCalculatorRadioButton
+            // 
+            this.fanCalculatorRadioButton.AutoSize = true;
+            this.fanCalculatorRadioButton.Location = new System.Drawing.Point(160, 19);
+            this.fanCalculatorRadioButton.Name = "fanCalculatorRadioButton";
+            this.fanCalculatorRadioButton.Size = new System.Drawing.Size(140, 17);
+            this.fanCalculatorRadioButton.TabIndex = 1;
+            this.fanCalculatorRadioButton.Text = "Fan Calculator";
+            this.fanCalculatorRadioButton.UseVisualStyleBackColor = true;
+            this.fanCalculatorRadioButton.CheckedChanged += new System.EventHandler(this.calculatorRadioButton_CheckedChanged);
+            // 
+            // compressorCalculatorRadioButton
+            // 
+            this.compressorCalculatorRadioButton.AutoSize = true;
+            this.compressorCalculatorRadioButton.Location = new System.Drawing.Point(310, 19);
+            this.compressorCalculatorRadioButton.Name = "compressorCalculatorRadioButton";
+            this.compressorCalculatorRadioButton.Size = new System.Drawing.Size(140, 17);
+            this.compressorCalculatorRadioButton.TabIndex = 2;
+            this.compressorCalculatorRadioButton.Text = "Compressor Calculator";
+            this.compressorCalculatorRadioButton.UseVisualStyleBackColor = true;
+            this.compressorCalculatorRadioButton.CheckedChanged += new System.EventHandler(this.calculatorRadioButton_CheckedChanged);
+            // 
+            // pumpTabControl
+            // 
+            this.pumpTabControl.Controls.Add(this.pumpSystemOverviewTabPage);
+            this.pumpTabControl.Controls.Add(this.pumpDwellTimesTabPage);
+            this.pumpTabControl.Controls.Add(this.pumpPaybackTabPage);
+            this.pumpTabControl.Controls.Add(this.pumpCo2EmissionsTabPage);
+            this.pumpTabControl.Location = new System.Drawing.Point(6, 58);
+            this.pumpTabControl.Name = "pumpTabControl";
+            this.pumpTabControl.SelectedIndex = 0;
+            this.pumpTabControl.Size = new System.Drawing.Size(770, 626);
+            this.pumpTabControl.TabIndex = 1;
+            // 
+            // pumpSystemOverviewTabPage
+            // 
+            this.pumpSystemOverviewTabPage.Controls.Add(this.systemOverviewPump);
+            this.pumpSystemOverviewTabPage.Location = new System.Drawing.Point(4, 22);
+            this.pumpSystemOverviewTabPage.Name = "pumpSystemOverviewTabPage";
+            this.pumpSystemOverviewTabPage.Size = new System.Drawing.Size(762, 600);
+            this.pumpSystemOverviewTabPage.TabIndex = 0;
+            this.pumpSystemOverviewTabPage.Text = "System Overview";
+            this.pumpSystemOverviewTabPage.UseVisualStyleBackColor = true;
+            // 
+            // pumpDwellTimesTabPage
+            // 
+            this.pumpDwellTimesTabPage.Location = new System.Drawing.Point(4, 22);
+            this.pumpDwellTimesTabPage.Name = "pumpDwellTimesTabPage";
+            this.pumpDwellTimesTabPage.Size = new System.Drawing.Size(762, 600);
+            this.pumpDwellTimesTabPage.TabIndex = 1;
+            this.pumpDwellTimesTabPage.Text = "Dwell Times";
+            this.pumpDwellTimesTabPage.UseVisualStyleBackColor = true;
+            // 
+            // pumpPaybackTabPage
+            // 
+            this.pumpPaybackTabPage.Controls.Add(this.paybackPump);
+            this.pumpPaybackTabPage.Location = new System.Drawing.Point(4, 22);
+            this.pumpPaybackTabPage.Name = "pumpPaybackTabPage";
+            this.pumpPaybackTabPage.Size = new System.Drawing.Size(762, 600);
+            this.pumpPaybackTabPage.TabIndex = 2;
+            this.pumpPaybackTabPage.Text = "Payback";
+            this.pumpPaybackTabPage.UseVisualStyleBackColor = true;
+            // 
+            // pumpCo2EmissionsTabPage
+            // 
+            this.pumpCo2EmissionsTabPage.Controls.Add(this.co2EmissionsPump);
+            this.pumpCo2EmissionsTabPage.Location = new System.Drawing.Point(4, 22);
+            this.pumpCo2EmissionsTabPage.Name = "pumpCo2EmissionsTabPage";
+            this.pumpCo2EmissionsTabPage.Size = new System.Drawing.Size(762, 600);
+            this.pumpCo2EmissionsTabPage.TabIndex = 3;
+            this.pumpCo2EmissionsTabPage.Text = "CO2 Emissions";
+            this.pumpCo2EmissionsTabPage.UseVisualStyleBackColor = true;
+            // 
+            // systemOverviewPump
+            // 
+            this.systemOverviewPump.Location = new System.Drawing.Point(0, 0);
+            this.systemOverviewPump.Name = "systemOverviewPump";
+            this.systemOverviewPump.TabIndex = 0;
+            // 
+            // paybackPump
+            // 
+            this.paybackPump.Location = new System.Drawing.Point(0, 0);
+            this.paybackPump.Name = "paybackPump";
+            this.paybackPump.TabIndex = 0;
+            // 
+            // co2EmissionsPump
+            // 
+            this.co2EmissionsPump.Location = new System.Drawing.Point(0, 0);
+            this.co2EmissionsPump.Name = "co2EmissionsPump";
+            this.co2EmissionsPump.TabIndex = 0;
+            // 
+            // fanTabControl
+            // 
+            this.fanTabControl.Controls.Add(this.fanSystemOverviewTabPage);
+            this.fanTabControl.Controls.Add(this.fanDwellTimesTabPage);
+            this.fanTabControl.Controls.Add(this.fanPaybackTabPage);
+            this.fanTabControl.Controls.Add(this.fanCo2EmissionsTabPage);
+            this.fanTabControl.Location = new System.Drawing.Point(6, 58);
+            this.fanTabControl.Name = "fanTabControl";
+            this.fanTabControl.SelectedIndex = 0;
+            this.fanTabControl.Size = new System.Drawing.Size(770, 626);
+            this.fanTabControl.TabIndex = 2;
+            this.fanTabControl.Visible = false;
+            // 
+            // fanSystemOverviewTabPage
+            // 
+            this.fanSystemOverviewTabPage.Controls.Add(this.systemOverviewFan);
+            this.fanSystemOverviewTabPage.Location = new System.Drawing.Point(4, 22);
+            this.fanSystemOverviewTabPage.Name = "fanSystemOverviewTabPage";
+            this.fanSystemOverviewTabPage.Size = new System.Drawing.Size(762, 600);
+            this.fanSystemOverviewTabPage.TabIndex = 0;
+            this.fanSystemOverviewTabPage.Text = "System Overview";
+            this.fanSystemOverviewTabPage.UseVisualStyleBackColor = true;
+            // 
+            // fanDwellTimesTabPage
+            // 
+            this.fanDwellTimesTabPage.Location = new System.Drawing.Point(4, 22);
+            this.fanDwellTimesTabPage.Name = "fanDwellTimesTabPage";
+            this.fanDwellTimesTabPage.Size = new System.Drawing.Size(762, 600);
+            this.fanDwellTimesTabPage.TabIndex = 1;
+            this.fanDwellTimesTabPage.Text = "Dwell Times";
+            this.fanDwellTimesTabPage.UseVisualStyleBackColor = true;
+            // 
+            // fanPaybackTabPage
+            // 
+            this.fanPaybackTabPage.Controls.Add(this.paybackFan);
+            this.fanPaybackTabPage.Location = new System.Drawing.Point(4, 22);
+            this.fanPaybackTabPage.Name = "fanPaybackTabPage";
+            this.fanPaybackTabPage.Size = new System.Drawing.Size(762, 600);
+            this.fanPaybackTabPage.TabIndex = 2;
+            this.fanPaybackTabPage.Text = "Payback";
+            this.fanPaybackTabPage.UseVisualStyleBackColor = true;
+            // 
+            // fanCo2EmissionsTabPage
+            // 
+            this.fanCo2EmissionsTabPage.Controls.Add(this.co2EmissionsFan);
+            this.fanCo2EmissionsTabPage.Location = new System.Drawing.Point(4, 22);
+            this.fanCo2EmissionsTabPage.Name = "fanCo2EmissionsTabPage";
+            this.fanCo2EmissionsTabPage.Size = new System.Drawing.Size(762, 600);
+            this.fanCo2EmissionsTabPage.TabIndex = 3;
+            this.fanCo2EmissionsTabPage.Text = "CO2 Emissions";
+            this.fanCo2EmissionsTabPage.UseVisualStyleBackColor = true;
+            // 
+            // systemOverviewFan
+            // 
+            this.systemOverviewFan.Location = new System.Drawing.Point(0, 0);
+            this.systemOverviewFan.Name = "systemOverviewFan";
+            this.systemOverviewFan.TabIndex = 0;
+            // 
+            // paybackFan
+            // 
+            this.paybackFan.Location = new System.Drawing.Point(0, 0);
+            this.paybackFan.Name = "paybackFan";
+            this.paybackFan.TabIndex = 0;
+            // 
+            // co2EmissionsFan
+            // 
+            this.co2EmissionsFan.Location = new System.Drawing.Point(0, 0);
+            this.co2EmissionsFan.Name = "co2EmissionsFan";
+            this.co2EmissionsFan.TabIndex = 0;
+            // 
+            // compressorTabControl
+            // 
+            this.compressorTabControl.Controls.Add(this.compressorSystemOverviewTabPage);
+            this.compressorTabControl.Controls.Add(this.compressorDwellTimesTabPage);
+            this.compressorTabControl.Controls.Add(this.compressorPaybackTabPage);
+            this.compressorTabControl.Controls.Add(this.compressorCo2EmissionsTabPage);
+            this.compressorTabControl.Location = new System.Drawing.Point(6, 58);
+            this.compressorTabControl.Name = "compressorTabControl";
+            this.compressorTabControl.SelectedIndex = 0;
+            this.compressorTabControl.Size = new System.Drawing.Size(770, 626);
+            this.compressorTabControl.TabIndex = 3;
+            this.compressorTabControl.Visible = false;
+            // 
+            // compressorSystemOverviewTabPage
+            // 
+            this.compressorSystemOverviewTabPage.Controls.Add(this.systemOverviewCompressor);
+            this.compressorSystemOverviewTabPage.Controls.Add(this.systemOverviewCompressorGraph);
+            this.compressorSystemOverviewTabPage.Location = new System.Drawing.Point(4, 22);
+            this.compressorSystemOverviewTabPage.Name = "compressorSystemOverviewTabPage";
+            this.compressorSystemOverviewTabPage.Size = new System.Drawing.Size(762, 600);
+            this.compressorSystemOverviewTabPage.TabIndex = 0;
+            this.compressorSystemOverviewTabPage.Text = "System Overview";
+            this.compressorSystemOverviewTabPage.UseVisualStyleBackColor = true;
+            // 
+            // compressorDwellTimesTabPage
+            // 
+            this.compressorDwellTimesTabPage.Location = new System.Drawing.Point(4, 22);
+            this.compressorDwellTimesTabPage.Name = "compressorDwellTimesTabPage";
+            this.compressorDwellTimesTabPage.Size = new System.Drawing.Size(762, 600);
+            this.compressorDwellTimesTabPage.TabIndex = 1;
+            this.compressorDwellTimesTabPage.Text = "Dwell Times";
+            this.compressorDwellTimesTabPage.UseVisualStyleBackColor = true;
+            // 
+            // compressorPaybackTabPage
+            // 
+            this.compressorPaybackTabPage.Controls.Add(this.paybackCompressor);
+            this.compressorPaybackTabPage.Location = new System.Drawing.Point(4, 22);
+            this.compressorPaybackTabPage.Name = "compressorPaybackTabPage";
+            this.compressorPaybackTabPage.Size = new System.Drawing.Size(762, 600);
+            this.compressorPaybackTabPage.TabIndex = 2;
+            this.compressorPaybackTabPage.Text = "Payback";
+            this.compressorPaybackTabPage.UseVisualStyleBackColor = true;
+            // 
+            // compressorCo2EmissionsTabPage
+            // 
+            this.compressorCo2EmissionsTabPage.Controls.Add(this.co2EmissionsCompressor);
+            this.compressorCo2EmissionsTabPage.Location = new System.Drawing.Point(4, 22);
+            this.compressorCo2EmissionsTabPage.Name = "compressorCo2EmissionsTabPage";
+            this.compressorCo2EmissionsTabPage.Size = new System.Drawing.Size(762, 600);
+            this.compressorCo2EmissionsTabPage.TabIndex = 3;
+            this.compressorCo2EmissionsTabPage.Text = "CO2 Emissions";
+            this.compressorCo2EmissionsTabPage.UseVisualStyleBackColor = true;
+            // 
+            // systemOverviewCompressor
+            // 
+            this.systemOverviewCompressor.Location = new System.Drawing.Point(0, 0);
+            this.systemOverviewCompressor.Name = "systemOverviewCompressor";
+            this.systemOverviewCompressor.TabIndex = 0;
+            // 
+            // systemOverviewCompressorGraph
+            // 
+            this.systemOverviewCompressorGraph.Location = new System.Drawing.Point(424, 0);
+            this.systemOverviewCompressorGraph.Name = "systemOverviewCompressorGraph";
+            this.systemOverviewCompressorGraph.Size = new System.Drawing.Size(334, 481);
+            this.systemOverviewCompressorGraph.TabIndex = 0;
+            // 
+            // paybackCompressor
+            // 
+            this.paybackCompressor.Location = new System.Drawing.Point(0, 0);
+            this.paybackCompressor.Name = "paybackCompressor";
+            this.paybackCompressor.TabIndex = 0;
+            // 
+            // co2EmissionsCompressor
+            // 
+            this.co2EmissionsCompressor.Location = new System.Drawing.Point(0, 0);
+            this.co2EmissionsCompressor.Name = "co2EmissionsCompressor";
+            this.co2EmissionsCompressor.TabIndex = 0;
+            // 
+            // energyGraphPump
+            // 
+            this.energyGraphPump.Location = new System.Drawing.Point(782, 80);
+            this.energyGraphPump.Name = "energyGraphPump";
+            this.energyGraphPump.Size = new System.Drawing.Size(466, 506);
+            this.energyGraphPump.TabIndex = 4;
+            // 
+            // energyGraphCompressor
+            // 
+            this.energyGraphCompressor.Location = new System.Drawing.Point(782, 80);
+            this.energyGraphCompressor.Name = "energyGraphCompressor";
+            this.energyGraphCompressor.Size = new System.Drawing.Size(466, 506);
+            this.energyGraphCompressor.TabIndex = 5;
+            this.energyGraphCompressor.Visible = false;
+            // 
+            // MainWindow
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1256, 690);
+            this.Controls.Add(this.energyGraphCompressor);
+            this.Controls.Add(this.energyGraphPump);
+            this.Controls.Add(this.compressorTabControl);
+            this.Controls.Add(this.fanTabControl);
+            this.Controls.Add(this.pumpTabControl);
+            this.Controls.Add(this.selectSystemGroupBox);
+            this.Name = "MainWindow";
+            this.Text = "MainWindow";
+            this.selectSystemGroupBox.ResumeLayout(false);
+            this.selectSystemGroupBox.PerformLayout();
+            this.pumpSystemOverviewTabPage.ResumeLayout(false);
+            this.pumpDwellTimesTabPage.ResumeLayout(false);
+            this.pumpPaybackTabPage.ResumeLayout(false);
+            this.pumpCo2EmissionsTabPage.ResumeLayout(false);
+            this.pumpTabControl.ResumeLayout(false);
+            this.fanSystemOverviewTabPage.ResumeLayout(false);
+            this.fanDwellTimesTabPage.ResumeLayout(false);
+            this.fanPaybackTabPage.ResumeLayout(false);
+            this.fanCo2EmissionsTabPage.ResumeLayout(false);
+            this.fanTabControl.ResumeLayout(false);
+            this.compressorSystemOverviewTabPage.ResumeLayout(false);
+            this.compressorDwellTimesTabPage.ResumeLayout(false);
+            this.compressorPaybackTabPage.ResumeLayout(false);
+            this.compressorCo2EmissionsTabPage.ResumeLayout(false);
+            this.compressorTabControl.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private System.Windows.Forms.GroupBox selectSystemGroupBox;
+        private System.Windows.Forms.RadioButton pumpCalculatorRadioButton;
+        private System.Windows.Forms.RadioButton fanCalculatorRadioButton;
+        private System.Windows.Forms.RadioButton compressorCalculatorRadioButton;
+        private System.Windows.Forms.TabControl pumpTabControl;
+        private System.Windows.Forms.TabPage pumpSystemOverviewTabPage;
+        private System.Windows.Forms.TabPage pumpDwellTimesTabPage;
+        private System.Windows.Forms.TabPage pumpPaybackTabPage;
+        private System.Windows.Forms.TabPage pumpCo2EmissionsTabPage;
+        private GarmeNix.UserInterface.MainWindow.SystemOverviewPump systemOverviewPump;
+        private GarmeNix.UserInterface.MainWindow.PaybackPump paybackPump;
+        private GarmeNix.UserInterface.MainWindow.CO2EmissionsPump co2EmissionsPump;
+        private System.Windows.Forms.TabControl fanTabControl;
+        private System.Windows.Forms.TabPage fanSystemOverviewTabPage;
+        private System.Windows.Forms.TabPage fanDwellTimesTabPage;
+        private System.Windows.Forms.TabPage fanPaybackTabPage;
+        private System.Windows.Forms.TabPage fanCo2EmissionsTabPage;
+        private GarmeNix.UserInterface.MainWindow.SystemOverviewFan systemOverviewFan;
+        private GarmeNix.UserInterface.MainWindow.PaybackFan paybackFan;
+        private GarmeNix.UserInterface.MainWindow.CO2EmissionsFan co2EmissionsFan;
+        private System.Windows.Forms.TabControl compressorTabControl;
+        private System.Windows.Forms.TabPage compressorSystemOverviewTabPage;
+        private System.Windows.Forms.TabPage compressorDwellTimesTabPage;
+        private System.Windows.Forms.TabPage compressorPaybackTabPage;
+        private System.Windows.Forms.TabPage compressorCo2EmissionsTabPage;
+        private GarmeNix.UserInterface.MainWindow.SystemOverviewCompressor systemOverviewCompressor;
+        private GarmeNix.UserInterface.MainWindow.SystemOverviewCompressorGraph systemOverviewCompressorGraph;
+        private GarmeNix.UserInterface.MainWindow.PaybackCompressor paybackCompressor;
+        private GarmeNix.UserInterface.MainWindow.CO2EmissionsCompressor co2EmissionsCompressor;
+        private GarmeNix.UserInterface.MainWindow.EnergyGraphPump energyGraphPump;
+        private GarmeNix.UserInterface.MainWindow.EnergyGraphCompressor energyGraphCompressor;
+    }
+}

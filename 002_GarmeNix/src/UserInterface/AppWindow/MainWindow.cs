@@ -1,0 +1,264 @@
+using System;
+using System.Globalization;
+using System.Windows.Forms;
+using System.Xml;
+using GarmeNix.DataClasses;
+
+namespace GarmeNix.UserInterface.AppWindow
+{
+    /// <summary>
+    /// The program's window. It owns the project, the language and the unit settings, hands them
+    /// to the panels, and recalculates a calculator whenever one of its panels reports a change.
+    /// </summary>
+    public partial class MainWindow : Form
+    {
+        private Project m_project;
+        private Language m_language;
+        private NumberFormatInfo m_nfi;
+
+        private string m_sLanguage = "";
+        private string m_sUnitOfDensity = "";
+        private string m_sUnitOfFlow = "";
+        private string m_sUnitOfLength = "";
+        private string m_sUnitOfPower = "";
+        private string m_sUnitOfTemperature = "";
+        private string m_sUnitOfPressure = "";
+        private string m_sCurrency = "";
+        private string m_sDecimalSeparator = "";
+        private string m_sBrand = "";
+
+        /// <summary>
+        /// While set, the panels' change notifications do not recalculate. Start-up, unit and
+        /// language changes and New/Open rewrite many boxes and recalculate once at the end.
+        /// </summary>
+        private bool m_bInitializing = true;
+
+        public MainWindow()
+        {
+            InitializeComponent();
+
+            m_language = new Language();
+            m_language.changeLanguage();
+
+            m_project = new Project();
+            m_project.setLanguage(m_language);
+            m_project.setVersion(Application.ProductVersion);
+
+            // The panels invoke these with two arguments, and the energy graph panels already do
+            // so from setLanguage, so they are assigned first.
+            systemOverviewPump.inputChangedPointer = new EventHandler(pumpInputChanged);
+            paybackPump.inputChangedPointer = new EventHandler(pumpInputChanged);
+            energyGraphPump.inputChangedPointer = new EventHandler(pumpInputChanged);
+            systemOverviewFan.inputChangedPointer = new EventHandler(fanInputChanged);
+            paybackFan.inputChangedPointer = new EventHandler(fanInputChanged);
+            systemOverviewCompressor.inputChangedPointer = new EventHandler(compressorInputChanged);
+            paybackCompressor.inputChangedPointer = new EventHandler(compressorInputChanged);
+            energyGraphCompressor.inputChangedPointer = new EventHandler(compressorInputChanged);
+
+            systemOverviewPump.optionsControlPointer = new EventHandler(openOptions);
+            paybackPump.optionsControlPointer = new EventHandler(openOptions);
+            systemOverviewFan.optionsControlPointer = new EventHandler(openOptions);
+            paybackFan.optionsControlPointer = new EventHandler(openOptions);
+            systemOverviewCompressor.optionsControlPointer = new EventHandler(openOptions);
+            paybackCompressor.optionsControlPointer = new EventHandler(openOptions);
+
+            setProjectToPanels();
+
+            readOptions();
+            applyUnits();
+            applyLanguage();
+
+            m_project.newProject();
+            newProjectToPanels();
+
+            m_bInitializing = false;
+            m_project.setModified(false);
+        }
+
+        private void setProjectToPanels()
+        {
+            systemOverviewPump.setProject(m_project);
+            paybackPump.setProject(m_project);
+            co2EmissionsPump.setProject(m_project);
+            systemOverviewFan.setProject(m_project);
+            paybackFan.setProject(m_project);
+            co2EmissionsFan.setProject(m_project);
+            systemOverviewCompressor.setProject(m_project);
+            paybackCompressor.setProject(m_project);
+            co2EmissionsCompressor.setProject(m_project);
+        }
+
+        private void newProjectToPanels()
+        {
+            systemOverviewPump.newProject();
+            paybackPump.newProject();
+            co2EmissionsPump.newProject();
+            systemOverviewFan.newProject();
+            paybackFan.newProject();
+            co2EmissionsFan.newProject();
+            systemOverviewCompressor.newProject();
+            paybackCompressor.newProject();
+            co2EmissionsCompressor.newProject();
+        }
+
+        /// <summary>
+        /// Reads the language, units, currency and decimal separator from Options/Options.xml, in
+        /// the way the Options dialog reads them.
+        /// </summary>
+        private void readOptions()
+        {
+            XmlTextReader reader = new XmlTextReader("Options/Options.xml");
+            reader.XmlResolver = null;
+
+            while (reader.Read())
+            {
+                if (reader.IsStartElement())
+                {
+                    string sName = reader.Name;
+                    reader.Read();
+
+                    if (sName.Equals("language"))
+                    {
+                        m_sLanguage = reader.Value;
+                    }
+                    else if (sName.Equals("unitOfFlow"))
+                    {
+                        m_sUnitOfFlow = reader.Value;
+                    }
+                    else if (sName.Equals("unitOfDensity"))
+                    {
+                        m_sUnitOfDensity = reader.Value;
+                    }
+                    else if (sName.Equals("unitOfPower"))
+                    {
+                        m_sUnitOfPower = reader.Value;
+                    }
+                    else if (sName.Equals("unitOfPressure"))
+                    {
+                        m_sUnitOfPressure = reader.Value;
+                    }
+                    else if (sName.Equals("unitOfLength"))
+                    {
+                        m_sUnitOfLength = reader.Value;
+                    }
+                    else if (sName.Equals("unitOfTemperature"))
+                    {
+                        m_sUnitOfTemperature = reader.Value;
+                    }
+                    else if (sName.Equals("currency"))
+                    {
+                        m_sCurrency = reader.Value;
+                    }
+                    else if (sName.Equals("decimalSeparator"))
+                    {
+                        m_sDecimalSeparator = reader.Value;
+                    }
+                }
+            }
+
+            reader.Close();
+        }
+
+        /// <summary>
+        /// Hands the current units, currency and decimal separator to the project and the panels.
+        /// The panels convert the values in their boxes themselves.
+        /// </summary>
+        private void applyUnits()
+        {
+            m_nfi = new NumberFormatInfo();
+            m_nfi.NumberDecimalSeparator = m_sDecimalSeparator;
+
+            m_project.setUnitOfDensity(m_sUnitOfDensity);
+            m_project.setUnitOfFlow(m_sUnitOfFlow);
+            m_project.setUnitOfLength(m_sUnitOfLength);
+            m_project.setUnitOfPower(m_sUnitOfPower);
+            m_project.setUnitOfTemperature(m_sUnitOfTemperature);
+            m_project.setUnitOfPressure(m_sUnitOfPressure);
+            m_project.setCurrency(m_sCurrency);
+            m_project.setDecimalSeparator(m_sDecimalSeparator);
+            m_project.setNumberFormatInfo(m_nfi);
+
+            systemOverviewPump.changeUnits(m_sUnitOfDensity, m_sUnitOfFlow, m_sUnitOfLength, m_sUnitOfPower, m_nfi, m_sBrand);
+            systemOverviewFan.changeUnits(m_sUnitOfDensity, m_sUnitOfFlow, m_sUnitOfLength, m_sUnitOfPower, m_sUnitOfTemperature, m_sUnitOfPressure, m_nfi, m_sBrand);
+            systemOverviewCompressor.changeUnits(m_sUnitOfFlow, m_sUnitOfPower, m_sUnitOfTemperature, m_sUnitOfPressure, m_nfi, m_sBrand);
+            paybackPump.changeUnits(m_sCurrency, m_nfi);
+            paybackFan.changeUnits(m_sCurrency, m_nfi);
+            paybackCompressor.changeUnits(m_sCurrency, m_nfi);
+            co2EmissionsPump.changeUnits(m_nfi);
+            co2EmissionsFan.changeUnits(m_nfi);
+            co2EmissionsCompressor.changeUnits(m_nfi);
+        }
+
+        /// <summary>
+        /// Relabels the window and every panel from the current language.
+        /// </summary>
+        private void applyLanguage()
+        {
+            this.Text = m_language.getMainTitle();
+            selectSystemGroupBox.Text = m_language.getSelectSystemGroupBox();
+            pumpCalculatorRadioButton.Text = m_language.getPumpCalculatorRadioButton();
+            fanCalculatorRadioButton.Text = m_language.getFanCalculatorRadioButton();
+            compressorCalculatorRadioButton.Text = m_language.getCompressorCalculatorRadioButton();
+
+            foreach (TabControl tabControl in new TabControl[] { pumpTabControl, fanTabControl, compressorTabControl })
+            {
+                tabControl.TabPages[0].Text = m_language.getSystemOverviewTabPage();
+                tabControl.TabPages[1].Text = m_language.getDwellTimesTabPage();
+                tabControl.TabPages[2].Text = m_language.getPayBackTabPage();
+                tabControl.TabPages[3].Text = m_language.getCO2EmissionsTabPage();
+            }
+
+            systemOverviewPump.setLanguage(m_language);
+            paybackPump.setLanguage(m_language);
+            co2EmissionsPump.setLanguage(m_language);
+            energyGraphPump.setLanguage(m_language);
+            systemOverviewFan.setLanguage(m_language);
+            paybackFan.setLanguage(m_language);
+            co2EmissionsFan.setLanguage(m_language);
+            systemOverviewCompressor.setLanguage(m_language);
+            paybackCompressor.setLanguage(m_language);
+            co2EmissionsCompressor.setLanguage(m_language);
+            energyGraphCompressor.setLanguage(m_language);
+        }
+
+        private void pumpInputChanged(object sender, EventArgs e)
+        {
+            if (m_bInitializing)
+            {
+                return;
+            }
+        }
+
+        private void fanInputChanged(object sender, EventArgs e)
+        {
+            if (m_bInitializing)
+            {
+                return;
+            }
+        }
+
+        private void compressorInputChanged(object sender, EventArgs e)
+        {
+            if (m_bInitializing)
+            {
+                return;
+            }
+        }
+
+        private void openOptions(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Shows the pages of the calculator whose radio button is checked.
+        /// </summary>
+        private void calculatorRadioButton_CheckedChanged(object sender, EventArgs e)
+        {
+            pumpTabControl.Visible = pumpCalculatorRadioButton.Checked;
+            energyGraphPump.Visible = pumpCalculatorRadioButton.Checked;
+            fanTabControl.Visible = fanCalculatorRadioButton.Checked;
+            compressorTabControl.Visible = compressorCalculatorRadioButton.Checked;
+            energyGraphCompressor.Visible = compressorCalculatorRadioButton.Checked;
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GarmeNix.Tests
+{
+    /// <summary>
+    /// Runs a test in the program's folder, as the program is started, and puts back the data
+    /// files a test changes.
+    /// </summary>
+    public class TestFiles : IDisposable
+    {
+        private static readonly string[] s_files = { "Options/Options.xml", "Data/Emissions.xml" };
+        private readonly string[] m_saved = new string[s_files.Length];
+
+        public TestFiles()
+        {
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            for (int i = 0; i < s_files.Length; i++)
+            {
+                m_saved[i] = File.ReadAllText(s_files[i]);
+            }
+        }
+
+        /// <summary>
+        /// Rewrites one element of Options/Options.xml.
+        /// </summary>
+        public static void setOption(string sName, string sValue)
+        {
+            string s = File.ReadAllText("Options/Options.xml");
+            int iStart = s.IndexOf("<" + sName + ">") + sName.Length + 2;
+            int iEnd = s.IndexOf("</" + sName + ">");
+            File.WriteAllText("Options/Options.xml", s.Substring(0, iStart) + sValue + s.Substring(iEnd));
+        }
+
+        public static T find<T>(Control parent, string sName) where T : Control
+        {
+            return (T)parent.Controls.Find(sName, true)[0];
+        }
+
+        public void Dispose()
+        {
+            for (int i = 0; i < s_files.Length; i++)
+            {
+                File.WriteAllText(s_files[i], m_saved[i]);
+            }
+            foreach (string sFile in Directory.GetFiles(".", "Language*.xml", SearchOption.AllDirectories))
+            {
+                if (!sFile.EndsWith("LanguageEnglish.xml"))
+                {
+                    File.Delete(sFile);
+                }
+            }
+        }
+    }
+}
