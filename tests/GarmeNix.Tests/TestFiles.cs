@@ -41,6 +41,60 @@ namespace GarmeNix.Tests
             return (T)parent.Controls.Find(sName, true)[0];
         }
 
+        /// <summary>
+        /// Finds a menu item of the window's menu bar by name, at any depth.
+        /// </summary>
+        public static ToolStripMenuItem menuItem(Form window, string sName)
+        {
+            return menuItem(window.MainMenuStrip.Items, sName);
+        }
+
+        private static ToolStripMenuItem menuItem(ToolStripItemCollection items, string sName)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                ToolStripMenuItem menu = item as ToolStripMenuItem;
+                if (menu == null)
+                {
+                    continue;
+                }
+                if (menu.Name == sName)
+                {
+                    return menu;
+                }
+                ToolStripMenuItem found = menuItem(menu.DropDownItems, sName);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Clicks a menu item that opens a modal dialog; once the dialog shows, change runs on it.
+        /// </summary>
+        public static void withDialog(ToolStripMenuItem item, Action<Form> change)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form.Modal)
+                    {
+                        timer.Stop();
+                        change(form);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            item.PerformClick();
+            timer.Dispose();
+        }
+
         public void Dispose()
         {
             for (int i = 0; i < s_files.Length; i++)

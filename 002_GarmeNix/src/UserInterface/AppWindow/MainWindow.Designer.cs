@@ -27,6 +27,9 @@ namespace GarmeNix.UserInterface.AppWindow
         /// </summary>
         private void InitializeComponent()
         {
+            this.menuStrip = new System.Windows.Forms.MenuStrip();
+            this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.selectSystemGroupBox = new System.Windows.Forms.GroupBox();
             this.pumpCalculatorRadioButton = new System.Windows.Forms.RadioButton();
             this.fanCalculatorRadioButton = new System.Windows.Forms.RadioButton();
@@ -58,6 +61,7 @@ namespace GarmeNix.UserInterface.AppWindow
             this.co2EmissionsCompressor = new GarmeNix.UserInterface.MainWindow.CO2EmissionsCompressor();
             this.energyGraphPump = new GarmeNix.UserInterface.MainWindow.EnergyGraphPump();
             this.energyGraphCompressor = new GarmeNix.UserInterface.MainWindow.EnergyGraphCompressor();
+            this.menuStrip.SuspendLayout();
             this.selectSystemGroupBox.SuspendLayout();
             this.pumpTabControl.SuspendLayout();
             this.pumpSystemOverviewTabPage.SuspendLayout();
@@ -76,12 +80,34 @@ namespace GarmeNix.UserInterface.AppWindow
             this.compressorCo2EmissionsTabPage.SuspendLayout();
             this.SuspendLayout();
             // 
+            // menuStrip
+            // 
+            this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolsToolStripMenuItem});
+            this.menuStrip.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip.Name = "menuStrip";
+            this.menuStrip.Size = new System.Drawing.Size(1256, 24);
+            this.menuStrip.TabIndex = 6;
+            // 
+            // toolsToolStripMenuItem
+            // 
+            this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.optionsToolStripMenuItem});
+            this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
+            this.toolsToolStripMenuItem.Text = "&Tools";
+            // 
+            // optionsToolStripMenuItem
+            // 
+            this.optionsToolStripMenuItem.Name = "optionsToolStripMenuItem";
+            this.optionsToolStripMenuItem.Text = "&Options";
+            this.optionsToolStripMenuItem.Click += new System.EventHandler(this.optionsToolStripMenuItem_Click);
+            // 
             // selectSystemGroupBox
             // 
             this.selectSystemGroupBox.Controls.Add(this.pumpCalculatorRadioButton);
             this.selectSystemGroupBox.Controls.Add(this.fanCalculatorRadioButton);
             this.selectSystemGroupBox.Controls.Add(this.compressorCalculatorRadioButton);
-            this.selectSystemGroupBox.Location = new System.Drawing.Point(6, 6);
+            this.selectSystemGroupBox.Location = new System.Drawing.Point(6, 30);
             this.selectSystemGroupBox.Name = "selectSystemGroupBox";
             this.selectSystemGroupBox.Size = new System.Drawing.Size(470, 46);
             this.selectSystemGroupBox.TabIndex = 0;
@@ -129,7 +155,7 @@ namespace GarmeNix.UserInterface.AppWindow
             this.pumpTabControl.Controls.Add(this.pumpDwellTimesTabPage);
             this.pumpTabControl.Controls.Add(this.pumpPaybackTabPage);
             this.pumpTabControl.Controls.Add(this.pumpCo2EmissionsTabPage);
-            this.pumpTabControl.Location = new System.Drawing.Point(6, 58);
+            this.pumpTabControl.Location = new System.Drawing.Point(6, 82);
             this.pumpTabControl.Name = "pumpTabControl";
             this.pumpTabControl.SelectedIndex = 0;
             this.pumpTabControl.Size = new System.Drawing.Size(770, 626);
@@ -198,7 +224,7 @@ namespace GarmeNix.UserInterface.AppWindow
             this.fanTabControl.Controls.Add(this.fanDwellTimesTabPage);
             this.fanTabControl.Controls.Add(this.fanPaybackTabPage);
             this.fanTabControl.Controls.Add(this.fanCo2EmissionsTabPage);
-            this.fanTabControl.Location = new System.Drawing.Point(6, 58);
+            this.fanTabControl.Location = new System.Drawing.Point(6, 82);
             this.fanTabControl.Name = "fanTabControl";
             this.fanTabControl.SelectedIndex = 0;
             this.fanTabControl.Size = new System.Drawing.Size(770, 626);
@@ -268,7 +294,7 @@ namespace GarmeNix.UserInterface.AppWindow
             this.compressorTabControl.Controls.Add(this.compressorDwellTimesTabPage);
             this.compressorTabControl.Controls.Add(this.compressorPaybackTabPage);
             this.compressorTabControl.Controls.Add(this.compressorCo2EmissionsTabPage);
-            this.compressorTabControl.Location = new System.Drawing.Point(6, 58);
+            this.compressorTabControl.Location = new System.Drawing.Point(6, 82);
             this.compressorTabControl.Name = "compressorTabControl";
             this.compressorTabControl.SelectedIndex = 0;
             this.compressorTabControl.Size = new System.Drawing.Size(770, 626);
@@ -342,14 +368,14 @@ namespace GarmeNix.UserInterface.AppWindow
             // 
             // energyGraphPump
             // 
-            this.energyGraphPump.Location = new System.Drawing.Point(782, 80);
+            this.energyGraphPump.Location = new System.Drawing.Point(782, 104);
             this.energyGraphPump.Name = "energyGraphPump";
             this.energyGraphPump.Size = new System.Drawing.Size(466, 506);
             this.energyGraphPump.TabIndex = 4;
             // 
             // energyGraphCompressor
             // 
-            this.energyGraphCompressor.Location = new System.Drawing.Point(782, 80);
+            this.energyGraphCompressor.Location = new System.Drawing.Point(782, 104);
             this.energyGraphCompressor.Name = "energyGraphCompressor";
             this.energyGraphCompressor.Size = new System.Drawing.Size(466, 506);
             this.energyGraphCompressor.TabIndex = 5;
@@ -359,15 +385,19 @@ namespace GarmeNix.UserInterface.AppWindow
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1256, 690);
+            this.ClientSize = new System.Drawing.Size(1256, 714);
             this.Controls.Add(this.energyGraphCompressor);
             this.Controls.Add(this.energyGraphPump);
             this.Controls.Add(this.compressorTabControl);
             this.Controls.Add(this.fanTabControl);
             this.Controls.Add(this.pumpTabControl);
             this.Controls.Add(this.selectSystemGroupBox);
+            this.Controls.Add(this.menuStrip);
+            this.MainMenuStrip = this.menuStrip;
             this.Name = "MainWindow";
             this.Text = "MainWindow";
+            this.menuStrip.ResumeLayout(false);
+            this.menuStrip.PerformLayout();
             this.selectSystemGroupBox.ResumeLayout(false);
             this.selectSystemGroupBox.PerformLayout();
             this.pumpSystemOverviewTabPage.ResumeLayout(false);
@@ -391,6 +421,9 @@ namespace GarmeNix.UserInterface.AppWindow
 
         #endregion
 
+        private System.Windows.Forms.MenuStrip menuStrip;
+        private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
         private System.Windows.Forms.GroupBox selectSystemGroupBox;
         private System.Windows.Forms.RadioButton pumpCalculatorRadioButton;
         private System.Windows.Forms.RadioButton fanCalculatorRadioButton;

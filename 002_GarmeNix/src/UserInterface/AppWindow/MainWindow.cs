@@ -3,6 +3,7 @@ using System.Globalization;
 using System.Windows.Forms;
 using System.Xml;
 using GarmeNix.DataClasses;
+using GarmeNix.UserInterface.Dialogs;
 
 namespace GarmeNix.UserInterface.AppWindow
 {
@@ -195,6 +196,8 @@ namespace GarmeNix.UserInterface.AppWindow
         private void applyLanguage()
         {
             this.Text = m_language.getMainTitle();
+            toolsToolStripMenuItem.Text = m_language.getToolsToolStripMenuItem();
+            optionsToolStripMenuItem.Text = m_language.getOptionsToolStripMenuItem();
             selectSystemGroupBox.Text = m_language.getSelectSystemGroupBox();
             pumpCalculatorRadioButton.Text = m_language.getPumpCalculatorRadioButton();
             fanCalculatorRadioButton.Text = m_language.getFanCalculatorRadioButton();
@@ -245,8 +248,105 @@ namespace GarmeNix.UserInterface.AppWindow
             }
         }
 
+        /// <summary>
+        /// Recalculates the three calculators once, after a change that rewrote many boxes.
+        /// </summary>
+        private void recalculateAll()
+        {
+            pumpInputChanged(null, null);
+            fanInputChanged(null, null);
+            compressorInputChanged(null, null);
+        }
+
+        private void optionsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            showOptions("");
+        }
+
+        /// <summary>
+        /// Called by the panels with the unit or currency label that was clicked. The label's unit
+        /// tells which box of the dialog gets the focus.
+        /// </summary>
         private void openOptions(object sender, EventArgs e)
         {
+            string sUnit = ((Label)sender).Text;
+            string sFocusedElement = "";
+
+            if (sUnit.Equals(m_sCurrency))
+            {
+                sFocusedElement = "currency";
+            }
+            else if (sUnit.Equals(m_sUnitOfDensity))
+            {
+                sFocusedElement = "density";
+            }
+            else if (sUnit.Equals(m_sUnitOfFlow))
+            {
+                sFocusedElement = "flow";
+            }
+            else if (sUnit.Equals(m_sUnitOfLength))
+            {
+                sFocusedElement = "length";
+            }
+            else if (sUnit.Equals(m_sUnitOfPower))
+            {
+                sFocusedElement = "power";
+            }
+            else if (sUnit.Equals(m_sUnitOfPressure))
+            {
+                sFocusedElement = "pressure";
+            }
+            else if (sUnit.Equals(m_sUnitOfTemperature))
+            {
+                sFocusedElement = "temperature";
+            }
+
+            showOptions(sFocusedElement);
+        }
+
+        /// <summary>
+        /// The dialog writes Options/Options.xml on OK and exposes nothing, so the file is read
+        /// again when it closes and what changed is handed on.
+        /// </summary>
+        private void showOptions(string sFocusedElement)
+        {
+            Options options = new Options();
+            options.setLanguage(m_language);
+            options.setFocusedElement(sFocusedElement);
+            options.ShowDialog();
+            options.Dispose();
+
+            optionsChanged();
+        }
+
+        private void optionsChanged()
+        {
+            string sOldLanguage = m_sLanguage;
+            string sOldUnits = m_sUnitOfDensity + m_sUnitOfFlow + m_sUnitOfLength + m_sUnitOfPower + m_sUnitOfTemperature
+                + m_sUnitOfPressure + m_sCurrency + m_sDecimalSeparator;
+
+            readOptions();
+
+            m_bInitializing = true;
+
+            if (!sOldUnits.Equals(m_sUnitOfDensity + m_sUnitOfFlow + m_sUnitOfLength + m_sUnitOfPower + m_sUnitOfTemperature
+                + m_sUnitOfPressure + m_sCurrency + m_sDecimalSeparator))
+            {
+                applyUnits();
+            }
+
+            if (!sOldLanguage.Equals(m_sLanguage))
+            {
+                // A new object, so that no string of the old language stays where the new file
+                // lacks one.
+                m_language = new Language();
+                m_language.changeLanguage();
+                m_project.setLanguage(m_language);
+                applyLanguage();
+            }
+
+            m_bInitializing = false;
+            recalculateAll();
         }
 
         /// <summary>
