@@ -42,6 +42,29 @@ namespace GarmeNix.Tests
         }
 
         /// <summary>
+        /// Types the values into the boxes of the given names, in pairs of name and value.
+        /// </summary>
+        public static void type(Control parent, params string[] namesAndValues)
+        {
+            for (int i = 0; i < namesAndValues.Length; i += 2)
+            {
+                find<TextBox>(parent, namesAndValues[i]).Text = namesAndValues[i + 1];
+            }
+        }
+
+        /// <summary>
+        /// Ten dwell-time shares of 10 % each over 8000 hours.
+        /// </summary>
+        public static void typeDwellTimes(Control dwellTimes)
+        {
+            type(dwellTimes, "hoursInUsePerYearTextBox", "8000");
+            for (int i = 1; i <= 10; i++)
+            {
+                type(dwellTimes, "timePercentage" + i + "TextBox", "10");
+            }
+        }
+
+        /// <summary>
         /// Finds a menu item of the window's menu bar by name, at any depth.
         /// </summary>
         public static ToolStripMenuItem menuItem(Form window, string sName)

@@ -28,6 +28,8 @@ namespace GarmeNix.UserInterface.AppWindow
         private void InitializeComponent()
         {
             this.menuStrip = new System.Windows.Forms.MenuStrip();
+            this.statusStrip = new System.Windows.Forms.StatusStrip();
+            this.statusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.selectSystemGroupBox = new System.Windows.Forms.GroupBox();
@@ -35,6 +37,8 @@ namespace GarmeNix.UserInterface.AppWindow
             this.fanCalculatorRadioButton = new System.Windows.Forms.RadioButton();
             this.compressorCalculatorRadioButton = new System.Windows.Forms.RadioButton();
             this.pumpTabControl = new System.Windows.Forms.TabControl();
+            this.pumpSystemGraph = new MelroTix.SystemGraph();
+            this.pumpDwellTimes = new GarmeNix.UserInterface.MainWindow.DwellTimes();
             this.pumpSystemOverviewTabPage = new System.Windows.Forms.TabPage();
             this.pumpDwellTimesTabPage = new System.Windows.Forms.TabPage();
             this.pumpPaybackTabPage = new System.Windows.Forms.TabPage();
@@ -43,6 +47,7 @@ namespace GarmeNix.UserInterface.AppWindow
             this.paybackPump = new GarmeNix.UserInterface.MainWindow.PaybackPump();
             this.co2EmissionsPump = new GarmeNix.UserInterface.MainWindow.CO2EmissionsPump();
             this.fanTabControl = new System.Windows.Forms.TabControl();
+            this.fanDwellTimes = new GarmeNix.UserInterface.MainWindow.DwellTimes();
             this.fanSystemOverviewTabPage = new System.Windows.Forms.TabPage();
             this.fanDwellTimesTabPage = new System.Windows.Forms.TabPage();
             this.fanPaybackTabPage = new System.Windows.Forms.TabPage();
@@ -51,6 +56,7 @@ namespace GarmeNix.UserInterface.AppWindow
             this.paybackFan = new GarmeNix.UserInterface.MainWindow.PaybackFan();
             this.co2EmissionsFan = new GarmeNix.UserInterface.MainWindow.CO2EmissionsFan();
             this.compressorTabControl = new System.Windows.Forms.TabControl();
+            this.compressorDwellTimes = new GarmeNix.UserInterface.MainWindow.DwellTimes();
             this.compressorSystemOverviewTabPage = new System.Windows.Forms.TabPage();
             this.compressorDwellTimesTabPage = new System.Windows.Forms.TabPage();
             this.compressorPaybackTabPage = new System.Windows.Forms.TabPage();
@@ -164,6 +170,7 @@ namespace GarmeNix.UserInterface.AppWindow
             // pumpSystemOverviewTabPage
             // 
             this.pumpSystemOverviewTabPage.Controls.Add(this.systemOverviewPump);
+            this.pumpSystemOverviewTabPage.Controls.Add(this.pumpSystemGraph);
             this.pumpSystemOverviewTabPage.Location = new System.Drawing.Point(4, 22);
             this.pumpSystemOverviewTabPage.Name = "pumpSystemOverviewTabPage";
             this.pumpSystemOverviewTabPage.Size = new System.Drawing.Size(762, 600);
@@ -173,6 +180,7 @@ namespace GarmeNix.UserInterface.AppWindow
             // 
             // pumpDwellTimesTabPage
             // 
+            this.pumpDwellTimesTabPage.Controls.Add(this.pumpDwellTimes);
             this.pumpDwellTimesTabPage.Location = new System.Drawing.Point(4, 22);
             this.pumpDwellTimesTabPage.Name = "pumpDwellTimesTabPage";
             this.pumpDwellTimesTabPage.Size = new System.Drawing.Size(762, 600);
@@ -243,6 +251,7 @@ namespace GarmeNix.UserInterface.AppWindow
             // 
             // fanDwellTimesTabPage
             // 
+            this.fanDwellTimesTabPage.Controls.Add(this.fanDwellTimes);
             this.fanDwellTimesTabPage.Location = new System.Drawing.Point(4, 22);
             this.fanDwellTimesTabPage.Name = "fanDwellTimesTabPage";
             this.fanDwellTimesTabPage.Size = new System.Drawing.Size(762, 600);
@@ -314,6 +323,7 @@ namespace GarmeNix.UserInterface.AppWindow
             // 
             // compressorDwellTimesTabPage
             // 
+            this.compressorDwellTimesTabPage.Controls.Add(this.compressorDwellTimes);
             this.compressorDwellTimesTabPage.Location = new System.Drawing.Point(4, 22);
             this.compressorDwellTimesTabPage.Name = "compressorDwellTimesTabPage";
             this.compressorDwellTimesTabPage.Size = new System.Drawing.Size(762, 600);
@@ -366,6 +376,42 @@ namespace GarmeNix.UserInterface.AppWindow
             this.co2EmissionsCompressor.Name = "co2EmissionsCompressor";
             this.co2EmissionsCompressor.TabIndex = 0;
             // 
+            // pumpDwellTimes
+            // 
+            this.pumpDwellTimes.Location = new System.Drawing.Point(0, 0);
+            this.pumpDwellTimes.Name = "pumpDwellTimes";
+            this.pumpDwellTimes.TabIndex = 0;
+            // 
+            // fanDwellTimes
+            // 
+            this.fanDwellTimes.Location = new System.Drawing.Point(0, 0);
+            this.fanDwellTimes.Name = "fanDwellTimes";
+            this.fanDwellTimes.TabIndex = 0;
+            // 
+            // compressorDwellTimes
+            // 
+            this.compressorDwellTimes.Location = new System.Drawing.Point(0, 0);
+            this.compressorDwellTimes.Name = "compressorDwellTimes";
+            this.compressorDwellTimes.TabIndex = 0;
+            // 
+            // pumpSystemGraph
+            // 
+            this.pumpSystemGraph.Location = new System.Drawing.Point(424, 0);
+            this.pumpSystemGraph.Name = "pumpSystemGraph";
+            this.pumpSystemGraph.Size = new System.Drawing.Size(334, 481);
+            this.pumpSystemGraph.TabIndex = 1;
+            // 
+            // statusStrip
+            // 
+            this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.statusLabel});
+            this.statusStrip.Name = "statusStrip";
+            this.statusStrip.TabIndex = 7;
+            // 
+            // statusLabel
+            // 
+            this.statusLabel.Name = "statusLabel";
+            // 
             // energyGraphPump
             // 
             this.energyGraphPump.Location = new System.Drawing.Point(782, 104);
@@ -385,7 +431,7 @@ namespace GarmeNix.UserInterface.AppWindow
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1256, 714);
+            this.ClientSize = new System.Drawing.Size(1256, 736);
             this.Controls.Add(this.energyGraphCompressor);
             this.Controls.Add(this.energyGraphPump);
             this.Controls.Add(this.compressorTabControl);
@@ -393,6 +439,7 @@ namespace GarmeNix.UserInterface.AppWindow
             this.Controls.Add(this.pumpTabControl);
             this.Controls.Add(this.selectSystemGroupBox);
             this.Controls.Add(this.menuStrip);
+            this.Controls.Add(this.statusStrip);
             this.MainMenuStrip = this.menuStrip;
             this.Name = "MainWindow";
             this.Text = "MainWindow";
@@ -422,6 +469,8 @@ namespace GarmeNix.UserInterface.AppWindow
         #endregion
 
         private System.Windows.Forms.MenuStrip menuStrip;
+        private System.Windows.Forms.StatusStrip statusStrip;
+        private System.Windows.Forms.ToolStripStatusLabel statusLabel;
         private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
         private System.Windows.Forms.GroupBox selectSystemGroupBox;
@@ -431,14 +480,17 @@ namespace GarmeNix.UserInterface.AppWindow
         private System.Windows.Forms.TabControl pumpTabControl;
         private System.Windows.Forms.TabPage pumpSystemOverviewTabPage;
         private System.Windows.Forms.TabPage pumpDwellTimesTabPage;
+        private GarmeNix.UserInterface.MainWindow.DwellTimes pumpDwellTimes;
         private System.Windows.Forms.TabPage pumpPaybackTabPage;
         private System.Windows.Forms.TabPage pumpCo2EmissionsTabPage;
         private GarmeNix.UserInterface.MainWindow.SystemOverviewPump systemOverviewPump;
+        private MelroTix.SystemGraph pumpSystemGraph;
         private GarmeNix.UserInterface.MainWindow.PaybackPump paybackPump;
         private GarmeNix.UserInterface.MainWindow.CO2EmissionsPump co2EmissionsPump;
         private System.Windows.Forms.TabControl fanTabControl;
         private System.Windows.Forms.TabPage fanSystemOverviewTabPage;
         private System.Windows.Forms.TabPage fanDwellTimesTabPage;
+        private GarmeNix.UserInterface.MainWindow.DwellTimes fanDwellTimes;
         private System.Windows.Forms.TabPage fanPaybackTabPage;
         private System.Windows.Forms.TabPage fanCo2EmissionsTabPage;
         private GarmeNix.UserInterface.MainWindow.SystemOverviewFan systemOverviewFan;
@@ -447,6 +499,7 @@ namespace GarmeNix.UserInterface.AppWindow
         private System.Windows.Forms.TabControl compressorTabControl;
         private System.Windows.Forms.TabPage compressorSystemOverviewTabPage;
         private System.Windows.Forms.TabPage compressorDwellTimesTabPage;
+        private GarmeNix.UserInterface.MainWindow.DwellTimes compressorDwellTimes;
         private System.Windows.Forms.TabPage compressorPaybackTabPage;
         private System.Windows.Forms.TabPage compressorCo2EmissionsTabPage;
         private GarmeNix.UserInterface.MainWindow.SystemOverviewCompressor systemOverviewCompressor;

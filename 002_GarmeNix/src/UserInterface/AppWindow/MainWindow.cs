@@ -2,6 +2,9 @@ using System;
 using System.Globalization;
 using System.Windows.Forms;
 using System.Xml;
+using MelroTix;
+using PointPairList = ZedGraph.PointPairList;
+using GalleLio;
 using GarmeNix.DataClasses;
 using GarmeNix.UserInterface.Dialogs;
 
@@ -34,6 +37,12 @@ namespace GarmeNix.UserInterface.AppWindow
         /// </summary>
         private bool m_bInitializing = true;
 
+        /// <summary>
+        /// Set by parse when a value can't be read, so that a half-typed input skips the
+        /// calculation instead of showing an error on each keystroke.
+        /// </summary>
+        private bool m_bNotAllParsed = false;
+
         public MainWindow()
         {
             InitializeComponent();
@@ -50,6 +59,7 @@ namespace GarmeNix.UserInterface.AppWindow
             systemOverviewPump.inputChangedPointer = new EventHandler(pumpInputChanged);
             paybackPump.inputChangedPointer = new EventHandler(pumpInputChanged);
             energyGraphPump.inputChangedPointer = new EventHandler(pumpInputChanged);
+            pumpDwellTimes.inputChangedPointer = new EventHandler(pumpDwellTimesChanged);
             systemOverviewFan.inputChangedPointer = new EventHandler(fanInputChanged);
             paybackFan.inputChangedPointer = new EventHandler(fanInputChanged);
             systemOverviewCompressor.inputChangedPointer = new EventHandler(compressorInputChanged);
@@ -73,6 +83,7 @@ namespace GarmeNix.UserInterface.AppWindow
             newProjectToPanels();
 
             m_bInitializing = false;
+            recalculateAll();
             m_project.setModified(false);
         }
 
@@ -100,6 +111,7 @@ namespace GarmeNix.UserInterface.AppWindow
             systemOverviewCompressor.newProject();
             paybackCompressor.newProject();
             co2EmissionsCompressor.newProject();
+            pumpDwellTimes.newProject();
         }
 
         /// <summary>
@@ -188,6 +200,7 @@ namespace GarmeNix.UserInterface.AppWindow
             co2EmissionsPump.changeUnits(m_nfi);
             co2EmissionsFan.changeUnits(m_nfi);
             co2EmissionsCompressor.changeUnits(m_nfi);
+            pumpDwellTimes.changeUnits(m_nfi);
         }
 
         /// <summary>
@@ -215,6 +228,7 @@ namespace GarmeNix.UserInterface.AppWindow
             paybackPump.setLanguage(m_language);
             co2EmissionsPump.setLanguage(m_language);
             energyGraphPump.setLanguage(m_language);
+            pumpDwellTimes.setLanguage(m_language);
             systemOverviewFan.setLanguage(m_language);
             paybackFan.setLanguage(m_language);
             co2EmissionsFan.setLanguage(m_language);
@@ -224,12 +238,200 @@ namespace GarmeNix.UserInterface.AppWindow
             energyGraphCompressor.setLanguage(m_language);
         }
 
+        /// <summary>
+        /// Reads a panel's value in the current decimal separator. A value that can't be read
+        /// counts as 0 and sets m_bNotAllParsed.
+        /// </summary>
+        private double parse(string sValue)
+        {
+            double dValue;
+            if (!double.TryParse(sValue, NumberStyles.Float, m_nfi, out dValue))
+            {
+                m_bNotAllParsed = true;
+            }
+            return dValue;
+        }
+
+        /// <summary>
+        /// The dwell times as the calculators want them: slot i is the flow i/10, slot 0 is 0.
+        /// </summary>
+        private double[] parseDwellTimes(GarmeNix.UserInterface.MainWindow.DwellTimes dwellTimes)
+        {
+            string[] sDwellTimes = dwellTimes.getDwellTimes();
+            double[] dDwellTimes = new double[11];
+            for (int i = 1; i < 11; i++)
+            {
+                dDwellTimes[i] = parse(sDwellTimes[i]);
+            }
+            return dDwellTimes;
+        }
+
+        /// <summary>
+        /// Shows the message for values that can't be read, or clears it. Returns true when the
+        /// calculation can go on.
+        /// </summary>
+        private bool allParsed()
+        {
+            statusLabel.Text = m_bNotAllParsed ? m_language.getNotAllCouldBeParsedText() : "";
+            return !m_bNotAllParsed;
+        }
+
+        private void pumpDwellTimesChanged(object sender, EventArgs e)
+        {
+            m_project.setPumpHoursInUsePerYear(pumpDwellTimes.HoursInUsePerYear);
+            m_project.setPumpDwellTimes(pumpDwellTimes.getDwellTimes());
+            pumpInputChanged(sender, e);
+        }
+
         private void pumpInputChanged(object sender, EventArgs e)
         {
             if (m_bInitializing)
             {
                 return;
             }
+
+            m_bNotAllParsed = false;
+            Pump pump = new Pump();
+            pump.setUnitOfDensity(m_sUnitOfDensity);
+            pump.setUnitOfFlow(m_sUnitOfFlow);
+            pump.setUnitOfLength(m_sUnitOfLength);
+            pump.setUnitOfPower(m_sUnitOfPower);
+            pump.setLiquidDensity(parse(systemOverviewPump.LiquidDensity));
+            pump.setPumpNominalFlow(parse(systemOverviewPump.PumpNominalFlow));
+            pump.setNominalHead(parse(systemOverviewPump.NominalHead));
+            pump.setMaximumHead(parse(systemOverviewPump.MaximumHead));
+            pump.setStaticHead(parse(systemOverviewPump.StaticHead));
+            pump.setMotorRatedPower(parse(systemOverviewPump.RatedPowerOfMotor));
+            pump.setNominalEfficiencyOfPump(parse(systemOverviewPump.NominalEfficiencyOfPump));
+            pump.setNominalEfficiencyOfMotor(parse(systemOverviewPump.NominalEfficiencyOfMotor));
+            pump.setNominalEfficiencyOfTransmission(parse(systemOverviewPump.NominalEfficiencyOfTransmission));
+            pump.setNominalEfficiencyOfDrive(parse(systemOverviewPump.NominalEfficiencyOfDrive));
+            pump.setTotalOperatingTimePerYear(parse(pumpDwellTimes.HoursInUsePerYear));
+            pump.setDwellTimeCurve(parseDwellTimes(pumpDwellTimes));
+            pump.setPriceOfElectricity(parse(paybackPump.EnergyPrice));
+            pump.setCostOfDriveSystemInstallation(parse(paybackPump.DriveSystemInstallationCost));
+            pump.setCostOfDriveSystemComponents(parse(paybackPump.DriveSystemComponentCost));
+            pump.setCostOfThrottlingSystemInstallation(parse(paybackPump.ThrottlingSystemInstallationCost));
+            pump.setCostOfThrottlingSystemComponents(parse(paybackPump.ThrottlingSystemComponentCost));
+            pump.setCostOfOnOffSystemInstallation(parse(paybackPump.OnOffSystemInstallationCost));
+            pump.setCostOfOnOffSystemComponents(parse(paybackPump.OnOffSystemComponentCost));
+            if (!allParsed())
+            {
+                return;
+            }
+
+            PumpCalculator calculator = new PumpCalculator();
+            calculator.setPump(pump);
+            calculator.setPumpEfficiencyUnderSpeedControlArray();
+            calculator.setPumpEfficiencyUnderThrottleControlArray();
+            PointPairList systemCurve = calculator.calculateSystemCurveList();
+            PointPairList pumpCurve = calculator.calculatePumpCurveList();
+            PointPairList speed = calculator.calculateEnergyRequiredOverOneYearForSpeedControl();
+            PointPairList throttle = calculator.calculateEnergyRequiredOverOneYearForThrottleControl();
+            PointPairList savings = calculator.calculateEnergySavingsBetweenSpeedAndThrottleControl();
+            PointPairList dwell = calculator.getDwellTimesList();
+            double dSpeed = calculator.calculateTotalEnergyRequiredOverOneYearForSpeedControl();
+            double dThrottle = calculator.calculateTotalEnergyRequiredOverOneYearForThrottleControl();
+            double dOnOff = calculator.calculateTotalEnergyRequiredOverOneYearForOnOffControl();
+            double dSavingsOnOff = calculator.calculateEnergySavingsBetweenSpeedAndOnOffControl();
+
+            systemOverviewPump.CalculatedPowerOfMotor = calculator.calculateRequiredShaftPower().ToString("0.##", m_nfi);
+            paybackPump.setEnergyUsedPerYearDriveSystem(dSpeed);
+            paybackPump.setEnergyUsedPerYearThrottlingControl(dThrottle);
+            paybackPump.setEnergyUsedPerYearOnOffControl(dOnOff);
+            paybackPump.setEnergyCostPerYearForDriveSystem(calculator.calculateTotalEnergyCostPerYearForSpeedControl());
+            paybackPump.setEnergyCostPerYearForThrottlingSystem(calculator.calculateTotalEnergyCostPerYearForThrottleControl());
+            paybackPump.setEnergyCostPerYearForOnOffSystem(calculator.calculateTotalEnergyCostPerYearForOnOffControl());
+            paybackPump.setPaybackTimeThrottle(calculator.calculatePaybackTimeThrottleControl());
+            paybackPump.setPaybackTimeOnOff(calculator.calculatePaybackTimeOnOffControl());
+            paybackPump.calculateCostDifferences();
+
+            m_project.setPumpCalculatedPowerOfMotor(systemOverviewPump.CalculatedPowerOfMotor);
+            m_project.setPumpLiquidDensity(systemOverviewPump.LiquidDensity);
+            m_project.setPumpEnergyUsedDriveSystem(paybackPump.getEnergyUsedPerYearForDriveSystem());
+            m_project.setPumpEnergyUsedThrottle(paybackPump.getEnergyUsedPerYearForThrottlingControl());
+            m_project.setPumpEnergyUsedOnOff(paybackPump.getEnergyUsedPerYearForOnOffControl());
+            m_project.setPumpEnergyCostDriveSystem(paybackPump.getEnergyCostPerYearForDrivesystem());
+            m_project.setPumpEnergyCostThrottle(paybackPump.getEnergyCostPerYearForThrottlingControl());
+            m_project.setPumpEnergyCostOnOff(paybackPump.getEnergyCostPerYearForOnOffControl());
+            m_project.setPumpCostDifferenceDriveThrottle(paybackPump.getDriveCostDifferenceForThrottle());
+            m_project.setPumpCostDifferenceDriveOnOff(paybackPump.getDriveCostDifferenceForOnOff());
+            m_project.setPumpPaybackTimeDriveThrottle(paybackPump.getPaybackTimeThrottle());
+            m_project.setPumpPaybackTimeDriveOnOff(paybackPump.getPaybackTimeOnOff());
+
+            co2EmissionsPump.calculateCo2savings();
+            m_project.setPumpSelectCountryRegion(co2EmissionsPump.getCountryRegionComboBox());
+            m_project.setPumpCarbonDioxideEmissions(co2EmissionsPump.getEmissions());
+            m_project.setPumpCarbonDioxideSavingsThrottle(co2EmissionsPump.getCO2SavingsThrottle());
+            m_project.setPumpCarbonDioxideSavingsOnOff(co2EmissionsPump.getCO2SavingsOnOff());
+            m_project.setPumpCarbonDioxideSavingsOfAverageCar(co2EmissionsPump.getCO2EmissionsOfAverageCar());
+
+            GraphData systemGraphData = new GraphData();
+            systemGraphData.setXAxisTitle(m_language.getFlow() + " (" + m_sUnitOfFlow + ")");
+            systemGraphData.setYAxisTitle(m_language.getHead() + " (" + m_sUnitOfLength + ")");
+            systemGraphData.setSystemCurveList(systemCurve);
+            systemGraphData.setSystemCurveTitle(m_language.getSystemCurve());
+            systemGraphData.setPumpFanCompressorCuverList(pumpCurve);
+            systemGraphData.setPumpFanCurveTitle(m_language.getPumpCurve());
+            pumpSystemGraph.CreateGraph(systemGraphData);
+
+            if (energyGraphPump.throttlingSelected())
+            {
+                energyGraphPump.updateGraph(energyGraphData(m_language.getThrottling(), throttle, speed, savings, dwell,
+                    energyGraphPump.getConventionalCheckBoxStatus(), energyGraphPump.getDriveCheckBoxStatus(), energyGraphPump.getSavingsCheckBoxStatus()));
+            }
+            else if (energyGraphPump.onOffSelected())
+            {
+                energyGraphPump.updateBarGraph(energyBarGraphData(m_language.getOnOff(), dOnOff, dSpeed, dSavingsOnOff,
+                    energyGraphPump.getConventionalCheckBoxStatus(), energyGraphPump.getDriveCheckBoxStatus(), energyGraphPump.getSavingsCheckBoxStatus()));
+            }
+        }
+
+        /// <summary>
+        /// Data for an energy line chart: one conventional method, the drive and the savings per
+        /// flow, over the dwell-time bars.
+        /// </summary>
+        private GraphData energyGraphData(string sConventionalTitle, PointPairList conventional, PointPairList drive,
+            PointPairList savings, PointPairList dwell, bool bConventionalVisible, bool bDriveVisible, bool bSavingsVisible)
+        {
+            GraphData graphData = new GraphData();
+            graphData.setTitle(m_language.getEnergyGraphTitle());
+            graphData.setXAxisTitle(m_language.getFlow() + " (" + m_sUnitOfFlow + ")");
+            graphData.setYAxisTitle(m_language.getEnergy() + " (kWh)");
+            graphData.setDwellTimesTitle(m_language.getDwellTimes());
+            graphData.setDwellTimeList(dwell);
+            graphData.setConventionalCuverList(conventional);
+            graphData.setConventionalCurveTitle(sConventionalTitle);
+            graphData.setConventionalCurveVisible(bConventionalVisible);
+            graphData.setDriveCurveList(drive);
+            graphData.setDriveCurveTitle(m_language.getDrive());
+            graphData.setDriveCurveVisible(bDriveVisible);
+            graphData.setSavingsCurveList(savings);
+            graphData.setSavingsCurveTitle(m_language.getSavings());
+            graphData.setSavingsCurveVisible(bSavingsVisible);
+            return graphData;
+        }
+
+        /// <summary>
+        /// Data for an energy bar chart: the yearly totals of one conventional method, the drive
+        /// and the savings.
+        /// </summary>
+        private GraphData energyBarGraphData(string sConventionalTitle, double dConventional, double dDrive, double dSavings,
+            bool bConventionalVisible, bool bDriveVisible, bool bSavingsVisible)
+        {
+            GraphData graphData = new GraphData();
+            graphData.setTitle(m_language.getEnergyGraphTitle());
+            graphData.setYAxisTitle(m_language.getEnergy() + " (kWh)");
+            graphData.setConventionalCurveTitle(sConventionalTitle);
+            graphData.setConventionalCurveVisible(bConventionalVisible);
+            graphData.setConventionalTotal(dConventional);
+            graphData.setDriveCurveTitle(m_language.getDrive());
+            graphData.setDriveCurveVisible(bDriveVisible);
+            graphData.setDriveTotal(dDrive);
+            graphData.setSavingsCurveTitle(m_language.getSavings());
+            graphData.setSavingsCurveVisible(bSavingsVisible);
+            graphData.setSavingsTotal(dSavings);
+            return graphData;
         }
 
         private void fanInputChanged(object sender, EventArgs e)

@@ -1,0 +1,134 @@
+using System.Globalization;
+using System.Windows.Forms;
+using GalleLio;
+using GarmeNix.UserInterface.AppWindow;
+using GarmeNix.UserInterface.MainWindow;
+using Xunit;
+
+namespace GarmeNix.Tests
+{
+    public class PumpTests : TestFiles
+    {
+        private static void typePump(MainWindow window)
+        {
+            type(find<SystemOverviewPump>(window, "systemOverviewPump"), "pumpNominalFlowTextBox", "0.1", "nominalHeadTextBox", "20", "maximumHeadTextBox", "30",
+                "staticHeadTextBox", "5", "ratedPowerOfMotorTextBox", "40", "nominalEfficiencyOfPumpTextBox", "75",
+                "nominalEfficiencyOfMotorTextBox", "90", "nominalEfficiencyOfTransmissionTextBox", "98",
+                "nominalEfficiencyOfDriveTextBox", "97");
+            PaybackPump payback = find<PaybackPump>(window, "paybackPump");
+            type(payback, "driveSystemInstallationCostTextBox", "5000", "driveSystemComponentCostTextBox", "3000",
+                "throttlingSystemInstallationCostTextBox", "1000", "throttlingSystemComponentCostTextBox", "500",
+                "onOffSystemInstallationCostTextBox", "800", "onOffSystemComponentCostTextBox", "400", "energyPriceValueTextBox", "0.1");
+            typeDwellTimes(find<DwellTimes>(window, "pumpDwellTimes"));
+        }
+
+        [Fact]
+        public void PumpInputsGivePaybackAndCo2()
+        {
+            using (MainWindow window = new MainWindow())
+            {
+                typePump(window);
+
+                Pump pump = new Pump();
+                pump.setUnitOfDensity("kg/m³");
+                pump.setUnitOfFlow("m³/s");
+                pump.setUnitOfLength("m");
+                pump.setUnitOfPower("kW");
+                pump.setLiquidDensity(1000);
+                pump.setPumpNominalFlow(0.1);
+                pump.setNominalHead(20);
+                pump.setMaximumHead(30);
+                pump.setStaticHead(5);
+                pump.setMotorRatedPower(40);
+                pump.setNominalEfficiencyOfPump(75);
+                pump.setNominalEfficiencyOfMotor(90);
+                pump.setNominalEfficiencyOfTransmission(98);
+                pump.setNominalEfficiencyOfDrive(97);
+                pump.setTotalOperatingTimePerYear(8000);
+                pump.setDwellTimeCurve(new double[] { 0, 10, 10, 10, 10, 10, 10, 10, 10, 10, 10 });
+                pump.setPriceOfElectricity(0.1);
+                pump.setCostOfDriveSystemInstallation(5000);
+                pump.setCostOfDriveSystemComponents(3000);
+                pump.setCostOfThrottlingSystemInstallation(1000);
+                pump.setCostOfThrottlingSystemComponents(500);
+                pump.setCostOfOnOffSystemInstallation(800);
+                pump.setCostOfOnOffSystemComponents(400);
+                PumpCalculator calculator = new PumpCalculator();
+                calculator.setPump(pump);
+                calculator.setPumpEfficiencyUnderSpeedControlArray();
+                calculator.setPumpEfficiencyUnderThrottleControlArray();
+                calculator.calculateSystemCurveList();
+                calculator.calculatePumpCurveList();
+                calculator.calculateEnergyRequiredOverOneYearForSpeedControl();
+                calculator.calculateEnergyRequiredOverOneYearForThrottleControl();
+                double dSpeed = calculator.calculateTotalEnergyRequiredOverOneYearForSpeedControl();
+                double dThrottle = calculator.calculateTotalEnergyRequiredOverOneYearForThrottleControl();
+
+                PaybackPump payback = find<PaybackPump>(window, "paybackPump");
+                CultureInfo c = CultureInfo.InvariantCulture;
+                Assert.True(dThrottle > dSpeed && dSpeed > 0);
+                Assert.Equal(dSpeed.ToString("0", c), payback.getEnergyUsedPerYearForDriveSystem());
+                Assert.Equal(dThrottle.ToString("0", c), payback.getEnergyUsedPerYearForThrottlingControl());
+                Assert.Equal(calculator.calculateTotalEnergyRequiredOverOneYearForOnOffControl().ToString("0", c), payback.getEnergyUsedPerYearForOnOffControl());
+                Assert.Equal(calculator.calculateTotalEnergyCostPerYearForSpeedControl().ToString("0", c), payback.getEnergyCostPerYearForDrivesystem());
+                Assert.Equal(calculator.calculatePaybackTimeThrottleControl().ToString("0.00", c), payback.getPaybackTimeThrottle());
+                Assert.Equal(calculator.calculateRequiredShaftPower().ToString("0.##", c), find<SystemOverviewPump>(window, "systemOverviewPump").CalculatedPowerOfMotor);
+                Assert.Equal((double.Parse(payback.getEnergyUsedPerYearForDriveSystem()) * 502 / 1000.0
+                    - double.Parse(payback.getEnergyUsedPerYearForThrottlingControl()) * 502 / 1000.0).ToString("0", c),
+                    find<CO2EmissionsPump>(window, "co2EmissionsPump").getCO2SavingsThrottle());
+            }
+        }
+
+        [Fact]
+        public void OnOffSelectionFeedsTheBarChartTotals()
+        {
+            using (MainWindow window = new MainWindow())
+            {
+                typePump(window);
+                EnergyGraphPump graph = find<EnergyGraphPump>(window, "energyGraphPump");
+                find<ComboBox>(graph, "curveTypeComboBox").SelectedIndex = 1;
+                find<CheckBox>(graph, "conventionalCheckBox").Checked = true;
+                find<CheckBox>(graph, "driveCheckBox").Checked = true;
+
+                ZedGraph.CurveList bars = find<ZedGraph.ZedGraphControl>(find<MelroTix.EnergyGraphBar>(graph, "energyGraphBar1"), "zedGraphControl1").GraphPane.CurveList;
+                PaybackPump payback = find<PaybackPump>(window, "paybackPump");
+                Assert.Equal(2, bars.Count);
+                Assert.Equal(payback.getEnergyUsedPerYearForOnOffControl(), bars[0].Points[0].Y.ToString("0", CultureInfo.InvariantCulture));
+                Assert.Equal(payback.getEnergyUsedPerYearForDriveSystem(), bars[1].Points[0].Y.ToString("0", CultureInfo.InvariantCulture));
+            }
+        }
+
+        [Fact]
+        public void DwellSharesNotAddingUpTo100ShowTheWarning()
+        {
+            using (MainWindow window = new MainWindow())
+            {
+                DwellTimes dwellTimes = find<DwellTimes>(window, "pumpDwellTimes");
+                window.Show();
+                find<TabControl>(window, "pumpTabControl").SelectedIndex = 1;
+                typeDwellTimes(dwellTimes);
+                Assert.False(find<Label>(dwellTimes, "sumMustBe100Label").Visible);
+
+                type(dwellTimes, "timePercentage3TextBox", "15");
+                Assert.True(find<Label>(dwellTimes, "sumMustBe100Label").Visible);
+                Assert.Equal("105", find<Label>(dwellTimes, "totalTimePercentageValueLabel").Text);
+                Assert.Equal("1200", find<Label>(dwellTimes, "hours3ValueLabel").Text);
+            }
+        }
+
+        [Fact]
+        public void HalfTypedValueSkipsTheCalculationWithoutError()
+        {
+            using (MainWindow window = new MainWindow())
+            {
+                typePump(window);
+                string sPower = find<SystemOverviewPump>(window, "systemOverviewPump").CalculatedPowerOfMotor;
+
+                type(find<SystemOverviewPump>(window, "systemOverviewPump"), "pumpNominalFlowTextBox", ".");
+
+                Assert.Equal(sPower, find<SystemOverviewPump>(window, "systemOverviewPump").CalculatedPowerOfMotor);
+                Assert.Equal(new DataClasses.Language().getNotAllCouldBeParsedText(), find<StatusStrip>(window, "statusStrip").Items[0].Text);
+            }
+        }
+    }
+}
