@@ -47,6 +47,7 @@ namespace GarmeNix.UserInterface.AppWindow
             this.paybackPump = new GarmeNix.UserInterface.MainWindow.PaybackPump();
             this.co2EmissionsPump = new GarmeNix.UserInterface.MainWindow.CO2EmissionsPump();
             this.fanTabControl = new System.Windows.Forms.TabControl();
+            this.fanSystemGraph = new MelroTix.SystemGraph();
             this.fanDwellTimes = new GarmeNix.UserInterface.MainWindow.DwellTimes();
             this.fanSystemOverviewTabPage = new System.Windows.Forms.TabPage();
             this.fanDwellTimesTabPage = new System.Windows.Forms.TabPage();
@@ -66,6 +67,7 @@ namespace GarmeNix.UserInterface.AppWindow
             this.paybackCompressor = new GarmeNix.UserInterface.MainWindow.PaybackCompressor();
             this.co2EmissionsCompressor = new GarmeNix.UserInterface.MainWindow.CO2EmissionsCompressor();
             this.energyGraphPump = new GarmeNix.UserInterface.MainWindow.EnergyGraphPump();
+            this.energyGraphFan = new GarmeNix.UserInterface.MainWindow.EnergyGraphFan();
             this.energyGraphCompressor = new GarmeNix.UserInterface.MainWindow.EnergyGraphCompressor();
             this.menuStrip.SuspendLayout();
             this.selectSystemGroupBox.SuspendLayout();
@@ -242,6 +244,7 @@ namespace GarmeNix.UserInterface.AppWindow
             // fanSystemOverviewTabPage
             // 
             this.fanSystemOverviewTabPage.Controls.Add(this.systemOverviewFan);
+            this.fanSystemOverviewTabPage.Controls.Add(this.fanSystemGraph);
             this.fanSystemOverviewTabPage.Location = new System.Drawing.Point(4, 22);
             this.fanSystemOverviewTabPage.Name = "fanSystemOverviewTabPage";
             this.fanSystemOverviewTabPage.Size = new System.Drawing.Size(762, 600);
@@ -401,6 +404,21 @@ namespace GarmeNix.UserInterface.AppWindow
             this.pumpSystemGraph.Size = new System.Drawing.Size(334, 481);
             this.pumpSystemGraph.TabIndex = 1;
             // 
+            // fanSystemGraph
+            // 
+            this.fanSystemGraph.Location = new System.Drawing.Point(424, 0);
+            this.fanSystemGraph.Name = "fanSystemGraph";
+            this.fanSystemGraph.Size = new System.Drawing.Size(334, 481);
+            this.fanSystemGraph.TabIndex = 1;
+            // 
+            // energyGraphFan
+            // 
+            this.energyGraphFan.Location = new System.Drawing.Point(782, 104);
+            this.energyGraphFan.Name = "energyGraphFan";
+            this.energyGraphFan.Size = new System.Drawing.Size(466, 506);
+            this.energyGraphFan.TabIndex = 8;
+            this.energyGraphFan.Visible = false;
+            // 
             // statusStrip
             // 
             this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -434,6 +452,7 @@ namespace GarmeNix.UserInterface.AppWindow
             this.ClientSize = new System.Drawing.Size(1256, 736);
             this.Controls.Add(this.energyGraphCompressor);
             this.Controls.Add(this.energyGraphPump);
+            this.Controls.Add(this.energyGraphFan);
             this.Controls.Add(this.compressorTabControl);
             this.Controls.Add(this.fanTabControl);
             this.Controls.Add(this.pumpTabControl);
@@ -494,6 +513,7 @@ namespace GarmeNix.UserInterface.AppWindow
         private System.Windows.Forms.TabPage fanPaybackTabPage;
         private System.Windows.Forms.TabPage fanCo2EmissionsTabPage;
         private GarmeNix.UserInterface.MainWindow.SystemOverviewFan systemOverviewFan;
+        private MelroTix.SystemGraph fanSystemGraph;
         private GarmeNix.UserInterface.MainWindow.PaybackFan paybackFan;
         private GarmeNix.UserInterface.MainWindow.CO2EmissionsFan co2EmissionsFan;
         private System.Windows.Forms.TabControl compressorTabControl;
@@ -507,6 +527,7 @@ namespace GarmeNix.UserInterface.AppWindow
         private GarmeNix.UserInterface.MainWindow.PaybackCompressor paybackCompressor;
         private GarmeNix.UserInterface.MainWindow.CO2EmissionsCompressor co2EmissionsCompressor;
         private GarmeNix.UserInterface.MainWindow.EnergyGraphPump energyGraphPump;
+        private GarmeNix.UserInterface.MainWindow.EnergyGraphFan energyGraphFan;
         private GarmeNix.UserInterface.MainWindow.EnergyGraphCompressor energyGraphCompressor;
     }
 }

@@ -62,6 +62,8 @@ namespace GarmeNix.UserInterface.AppWindow
             pumpDwellTimes.inputChangedPointer = new EventHandler(pumpDwellTimesChanged);
             systemOverviewFan.inputChangedPointer = new EventHandler(fanInputChanged);
             paybackFan.inputChangedPointer = new EventHandler(fanInputChanged);
+            energyGraphFan.inputChangedPointer = new EventHandler(fanInputChanged);
+            fanDwellTimes.inputChangedPointer = new EventHandler(fanDwellTimesChanged);
             systemOverviewCompressor.inputChangedPointer = new EventHandler(compressorInputChanged);
             paybackCompressor.inputChangedPointer = new EventHandler(compressorInputChanged);
             energyGraphCompressor.inputChangedPointer = new EventHandler(compressorInputChanged);
@@ -112,6 +114,7 @@ namespace GarmeNix.UserInterface.AppWindow
             paybackCompressor.newProject();
             co2EmissionsCompressor.newProject();
             pumpDwellTimes.newProject();
+            fanDwellTimes.newProject();
         }
 
         /// <summary>
@@ -201,6 +204,7 @@ namespace GarmeNix.UserInterface.AppWindow
             co2EmissionsFan.changeUnits(m_nfi);
             co2EmissionsCompressor.changeUnits(m_nfi);
             pumpDwellTimes.changeUnits(m_nfi);
+            fanDwellTimes.changeUnits(m_nfi);
         }
 
         /// <summary>
@@ -232,6 +236,8 @@ namespace GarmeNix.UserInterface.AppWindow
             systemOverviewFan.setLanguage(m_language);
             paybackFan.setLanguage(m_language);
             co2EmissionsFan.setLanguage(m_language);
+            energyGraphFan.setLanguage(m_language);
+            fanDwellTimes.setLanguage(m_language);
             systemOverviewCompressor.setLanguage(m_language);
             paybackCompressor.setLanguage(m_language);
             co2EmissionsCompressor.setLanguage(m_language);
@@ -434,11 +440,138 @@ namespace GarmeNix.UserInterface.AppWindow
             return graphData;
         }
 
+        private void fanDwellTimesChanged(object sender, EventArgs e)
+        {
+            m_project.setFanHoursInUsePerYear(fanDwellTimes.HoursInUsePerYear);
+            m_project.setFanDwellTimes(fanDwellTimes.getDwellTimes());
+            fanInputChanged(sender, e);
+        }
+
+        /// <summary>
+        /// Altitude and a °C or °F temperature may hold a lone "-" while being typed; it reads as 0.
+        /// </summary>
+        private double parseSigned(string sValue)
+        {
+            return sValue.Trim().Equals("-") ? 0 : parse(sValue);
+        }
+
         private void fanInputChanged(object sender, EventArgs e)
         {
             if (m_bInitializing)
             {
                 return;
+            }
+
+            m_bNotAllParsed = false;
+            Fan fan = new Fan();
+            fan.setUnitOfPressure(m_sUnitOfPressure);
+            fan.setUnitOfDensity(m_sUnitOfDensity);
+            fan.setUnitOfFlow(m_sUnitOfFlow);
+            fan.setUnitOfPower(m_sUnitOfPower);
+            fan.setUnitOfTemperature(m_sUnitOfTemperature);
+            fan.setUnitOfLength(m_sUnitOfLength);
+            fan.setGasDensity(parse(systemOverviewFan.GasDensity));
+            fan.setHumidity(parse(systemOverviewFan.Humidity));
+            fan.setAltitude(parseSigned(systemOverviewFan.Altitude));
+            fan.setTemperature(parseSigned(systemOverviewFan.GasTemperature));
+            fan.setFanNominalFlow(parse(systemOverviewFan.FanNominalFlow));
+            fan.setFanTotalPressureIncrease(parse(systemOverviewFan.FanTotalPressureIncrease));
+            fan.setAbsoluteStaticPressureAtInletOfFan(parse(systemOverviewFan.AbsoluteStaticPressureAtInletFan));
+            fan.setMaximumPressure(parse(systemOverviewFan.MaximumPressure));
+            fan.setRatedPowerOfMotor(parse(systemOverviewFan.RatedPowerOfMotor));
+            fan.setNominalEfficiencyOfFan(parse(systemOverviewFan.NominalEfficiencyOfFan));
+            fan.setNominalEfficiencyOfMotor(parse(systemOverviewFan.NominalEfficiencyOfMotor));
+            fan.setNominalEfficiencyOfTransmission(parse(systemOverviewFan.NominalEfficiencyOfTransmission));
+            fan.setNominalEfficiencyOfDrive(parse(systemOverviewFan.NominalEfficiencyOfDrive));
+            fan.setTotalOperatingTimePerYear(parse(fanDwellTimes.HoursInUsePerYear));
+            fan.setDwellTimeCurve(parseDwellTimes(fanDwellTimes));
+            fan.setPriceOfElectricity(parse(paybackFan.EnergyPrice));
+            fan.setCostOfDriveSystemInstallation(parse(paybackFan.DriveSystemInstallationCost));
+            fan.setCostOfDriveSystemComponents(parse(paybackFan.DriveSystemComponentCost));
+            fan.setCostOfDampingSystemInstallation(parse(paybackFan.DampingControlInstallationCost));
+            fan.setCostOfDampingSystemComponents(parse(paybackFan.DampingControlComponentCost));
+            fan.setCostOfVaneSystemInstallation(parse(paybackFan.VaneControlInstallationCost));
+            fan.setCostOfVaneSystemComponents(parse(paybackFan.VaneControlComponentCost));
+            fan.setCostOfPitchSystemInstallation(parse(paybackFan.PitchControlInstallationCost));
+            fan.setCostOfPitchSystemComponents(parse(paybackFan.PitchControlComponentCost));
+            if (!allParsed())
+            {
+                return;
+            }
+
+            FanCalculator calculator = new FanCalculator();
+            calculator.setFan(fan);
+            calculator.setFanEfficiencyUnderSpeedControlArray();
+            calculator.setFanEfficiencyUnderDamperControlArray();
+            PointPairList systemCurve = calculator.calculateSystemCurveList();
+            PointPairList fanCurve = calculator.calculateFanCurveList();
+            PointPairList speed = calculator.calculateEnergyRequiredOverOneYearForSpeedControl();
+            PointPairList damper = calculator.calculateEnergyRequiredOverOneYearForDamperControl();
+            PointPairList vane = calculator.calculateEnergyRequiredOverOneYearForVaneControl();
+            PointPairList pitch = calculator.calculateEnergyRequiredOverOneYearForPitchControl();
+
+            systemOverviewFan.CalculatedPowerOfMotor = calculator.calculateRequiredShaftPower().ToString("0.##", m_nfi);
+            paybackFan.setEnergyUsedPerYearDriveSystem(calculator.calculateTotalEnergyRequiredOverOneYearForSpeedControl());
+            paybackFan.setEnergyUsedPerYearDamperControl(calculator.calculateTotalEnergyRequiredOverOneYearForDamperControl());
+            paybackFan.setEnergyUsedPerYearVaneControl(calculator.calculateTotalEnergyRequiredOverOneYearForVaneControl());
+            paybackFan.setEnergyUsedPerYearPitchControl(calculator.calculateTotalEnergyRequiredOverOneYearForPitchControl());
+            paybackFan.setEnergyCostPerYearForDriveSystem(calculator.calculateTotalEnergyCostPerYearForSpeedControl());
+            paybackFan.setEnergyCostPerYearForDamperSystem(calculator.calculateTotalEnergyCostPerYearForDamperControl());
+            paybackFan.setEnergyCostPerYearForVaneSystem(calculator.calculateTotalEnergyCostPerYearForVaneControl());
+            paybackFan.setEnergyCostPerYearForPitchSystem(calculator.calculateTotalEnergyCostPerYearForPitchControl());
+            paybackFan.setPaybackTimeDamping(calculator.calculatePaybackTimeDamperControl());
+            paybackFan.setPaybackTimeVane(calculator.calculatePaybackTimeVaneControl());
+            paybackFan.setPaybackTimePitch(calculator.calculatePaybackTimePitchControl());
+            paybackFan.calculateCostDifferences();
+
+            m_project.setFanCalculatedPowerOfMotor(systemOverviewFan.CalculatedPowerOfMotor);
+            m_project.setFanGasDensity(systemOverviewFan.GasDensity);
+            m_project.setFanEnergyUsedDriveSystem(paybackFan.getEnergyUsedPerYearForDriveSystem());
+            m_project.setFanEnergyUsedDamper(paybackFan.getEnergyUsedPerYearForDamperControl());
+            m_project.setFanEnergyUsedVane(paybackFan.getEnergyUsedPerYearForVaneControl());
+            m_project.setFanEnergyUsedPitch(paybackFan.getEnergyUsedPerYearForPitchControl());
+            m_project.setFanEnergyCostDriveSystem(paybackFan.getEnergyCostPerYearForDrivesystem());
+            m_project.setFanEnergyCostDamper(paybackFan.getEnergyCostPerYearForDampingControl());
+            m_project.setFanEnergyCostVane(paybackFan.getEnergyCostPerYearForVaneControl());
+            m_project.setFanEnergyCostPitch(paybackFan.getEnergyCostPerYearForPitchControl());
+            m_project.setFanCostDifferenceDriveDamper(paybackFan.getDriveCostDifferenceForDamping());
+            m_project.setFanCostDifferenceDriveVane(paybackFan.getDriveCostDifferenceForVane());
+            m_project.setFanCostDifferenceDrivePitch(paybackFan.getDriveCostDifferenceForPitch());
+            m_project.setFanPaybackTimeDriveDamper(paybackFan.getPaybackTimeDamping());
+            m_project.setFanPaybackTimeDriveVane(paybackFan.getPaybackTimeVane());
+            m_project.setFanPaybackTimeDrivePitch(paybackFan.getPaybackTimePitch());
+
+            co2EmissionsFan.calculateCo2savings();
+            m_project.setFanSelectCountryRegion(co2EmissionsFan.getCountryRegionComboBox());
+            m_project.setFanCarbonDioxideEmissions(co2EmissionsFan.getEmissions());
+            m_project.setFanCarbonDioxideSavingsDamper(co2EmissionsFan.getCO2SavingsDamper());
+            m_project.setFanCarbonDioxideSavingsVane(co2EmissionsFan.getCO2SavingsVane());
+            m_project.setFanCarbonDioxideSavingsPitch(co2EmissionsFan.getCO2SavingsPitch());
+            m_project.setFanCarbonDioxideSavingsOfAverageCar(co2EmissionsFan.getCO2EmissionsOfAverageCar());
+
+            GraphData systemGraphData = new GraphData();
+            systemGraphData.setXAxisTitle(m_language.getFlow() + " (" + m_sUnitOfFlow + ")");
+            systemGraphData.setYAxisTitle(m_language.getPressure() + " (" + m_sUnitOfPressure + ")");
+            systemGraphData.setSystemCurveList(systemCurve);
+            systemGraphData.setSystemCurveTitle(m_language.getSystemCurve());
+            systemGraphData.setPumpFanCompressorCuverList(fanCurve);
+            systemGraphData.setPumpFanCurveTitle(m_language.getFanCurve());
+            fanSystemGraph.CreateGraph(systemGraphData);
+
+            if (energyGraphFan.dampingSelected())
+            {
+                energyGraphFan.updateGraph(energyGraphData(m_language.getDamping(), damper, speed, calculator.calculateEnergySavingsBetweenSpeedAndDamperControl(),
+                    calculator.getDwellTimesList(), energyGraphFan.getConventionalCheckBoxStatus(), energyGraphFan.getDriveCheckBoxStatus(), energyGraphFan.getSavingsCheckBoxStatus()));
+            }
+            else if (energyGraphFan.vaneSelected())
+            {
+                energyGraphFan.updateGraph(energyGraphData(m_language.getVane(), vane, speed, calculator.calculateEnergySavingsBetweenSpeedAndVaneControl(),
+                    calculator.getDwellTimesList(), energyGraphFan.getConventionalCheckBoxStatus(), energyGraphFan.getDriveCheckBoxStatus(), energyGraphFan.getSavingsCheckBoxStatus()));
+            }
+            else if (energyGraphFan.pitchSelected())
+            {
+                energyGraphFan.updateGraph(energyGraphData(m_language.getPitch(), pitch, speed, calculator.calculateEnergySavingsBetweenSpeedAndPitchControl(),
+                    calculator.getDwellTimesList(), energyGraphFan.getConventionalCheckBoxStatus(), energyGraphFan.getDriveCheckBoxStatus(), energyGraphFan.getSavingsCheckBoxStatus()));
             }
         }
 
@@ -559,6 +692,7 @@ namespace GarmeNix.UserInterface.AppWindow
             pumpTabControl.Visible = pumpCalculatorRadioButton.Checked;
             energyGraphPump.Visible = pumpCalculatorRadioButton.Checked;
             fanTabControl.Visible = fanCalculatorRadioButton.Checked;
+            energyGraphFan.Visible = fanCalculatorRadioButton.Checked;
             compressorTabControl.Visible = compressorCalculatorRadioButton.Checked;
             energyGraphCompressor.Visible = compressorCalculatorRadioButton.Checked;
         }
