@@ -99,6 +99,14 @@ namespace GarmeNix.Tests
         /// </summary>
         public static void withDialog(ToolStripMenuItem item, Action<Form> change)
         {
+            withDialog(item.PerformClick, change);
+        }
+
+        /// <summary>
+        /// Runs open, which shows a modal dialog; once the dialog shows, change runs on it.
+        /// </summary>
+        public static void withDialog(Action open, Action<Form> change)
+        {
             Timer timer = new Timer();
             timer.Interval = 100;
             timer.Tick += delegate
@@ -114,8 +122,22 @@ namespace GarmeNix.Tests
                 }
             };
             timer.Start();
-            item.PerformClick();
+            open();
             timer.Dispose();
+        }
+
+        /// <summary>
+        /// Answers a message box with the button named after the result.
+        /// </summary>
+        public static void answer(Form messageBox, DialogResult result)
+        {
+            foreach (Control control in messageBox.Controls)
+            {
+                if (control is Button && control.Text.Replace("&", "") == result.ToString())
+                {
+                    ((Button)control).PerformClick();
+                }
+            }
         }
 
         public void Dispose()

@@ -5,6 +5,7 @@ using System.Xml;
 using MelroTix;
 using PointPairList = ZedGraph.PointPairList;
 using GalleLio;
+using GalleLio.Enums;
 using GarmeNix.DataClasses;
 using GarmeNix.UserInterface.Dialogs;
 
@@ -67,6 +68,7 @@ namespace GarmeNix.UserInterface.AppWindow
             systemOverviewCompressor.inputChangedPointer = new EventHandler(compressorInputChanged);
             paybackCompressor.inputChangedPointer = new EventHandler(compressorInputChanged);
             energyGraphCompressor.inputChangedPointer = new EventHandler(compressorInputChanged);
+            compressorDwellTimes.inputChangedPointer = new EventHandler(compressorDwellTimesChanged);
 
             systemOverviewPump.optionsControlPointer = new EventHandler(openOptions);
             paybackPump.optionsControlPointer = new EventHandler(openOptions);
@@ -115,6 +117,7 @@ namespace GarmeNix.UserInterface.AppWindow
             co2EmissionsCompressor.newProject();
             pumpDwellTimes.newProject();
             fanDwellTimes.newProject();
+            compressorDwellTimes.newProject();
         }
 
         /// <summary>
@@ -205,6 +208,7 @@ namespace GarmeNix.UserInterface.AppWindow
             co2EmissionsCompressor.changeUnits(m_nfi);
             pumpDwellTimes.changeUnits(m_nfi);
             fanDwellTimes.changeUnits(m_nfi);
+            compressorDwellTimes.changeUnits(m_nfi);
         }
 
         /// <summary>
@@ -242,6 +246,7 @@ namespace GarmeNix.UserInterface.AppWindow
             paybackCompressor.setLanguage(m_language);
             co2EmissionsCompressor.setLanguage(m_language);
             energyGraphCompressor.setLanguage(m_language);
+            compressorDwellTimes.setLanguage(m_language);
         }
 
         /// <summary>
@@ -575,11 +580,125 @@ namespace GarmeNix.UserInterface.AppWindow
             }
         }
 
+        private void compressorDwellTimesChanged(object sender, EventArgs e)
+        {
+            m_project.setCompressorHoursInUsePerYear(compressorDwellTimes.HoursInUsePerYear);
+            m_project.setCompressorDwellTimes(compressorDwellTimes.getDwellTimes());
+            compressorInputChanged(sender, e);
+        }
+
         private void compressorInputChanged(object sender, EventArgs e)
         {
             if (m_bInitializing)
             {
                 return;
+            }
+
+            m_bNotAllParsed = false;
+            Compressor compressor = new Compressor();
+            compressor.setUnitOfFlow(m_sUnitOfFlow);
+            compressor.setUnitOfPressure(m_sUnitOfPressure);
+            compressor.setUnitOfPower(m_sUnitOfPower);
+            compressor.setUnitOfTemperature(m_sUnitOfTemperature);
+            compressor.GasHeatCapacityRatio = parse(systemOverviewCompressor.GasHeatCapacityRatio);
+            compressor.GasTemperature = parse(systemOverviewCompressor.GasTemperature);
+            compressor.CompressorNominalFlow = parse(systemOverviewCompressor.CompressorNominalFlow);
+            compressor.OutputPressure = parse(systemOverviewCompressor.OutputPressure);
+            compressor.InletPressure = parse(systemOverviewCompressor.InletPressure);
+            compressor.MotorRatedPower = parse(systemOverviewCompressor.RatedPowerOfMotor);
+            compressor.setNominalEfficiencyOfCompressor(parse(systemOverviewCompressor.NominalEfficiencyOfCompressor));
+            compressor.setNominalEfficiencyOfMotor(parse(systemOverviewCompressor.NominalEfficiencyOfMotor));
+            compressor.setNominalEfficiencyOfTransmission(parse(systemOverviewCompressor.NominalEfficiencyOfTransmission));
+            compressor.setNominalEfficiencyOfDrive(parse(systemOverviewCompressor.NominalEfficiencyOfDrive));
+            compressor.TotalOperatingTimePerYear = parse(compressorDwellTimes.HoursInUsePerYear);
+            compressor.setDwellTimeCurve(parseDwellTimes(compressorDwellTimes));
+            compressor.setPriceOfElectricity(parse(paybackCompressor.EnergyPrice));
+            compressor.setCostOfDriveSystemInstallation(parse(paybackCompressor.DriveSystemInstallationCost));
+            compressor.setCostOfDriveSystemComponents(parse(paybackCompressor.DriveSystemComponentCost));
+            compressor.setCostOfTurnvalveSystemInstallation(parse(paybackCompressor.TurnvalveSystemInstallationCost));
+            compressor.setCostOfTurnvalveSystemComponents(parse(paybackCompressor.TurnvalveSystemComponentCost));
+            compressor.setCostOfModulationSystemInstallation(parse(paybackCompressor.ModulationSystemInstallationCost));
+            compressor.setCostOfModulationSystemComponents(parse(paybackCompressor.ModulationSystemComponentCost));
+            compressor.setCostOfOnOffSystemInstallation(parse(paybackCompressor.OnOffSystemInstallationCost));
+            compressor.setCostOfOnOffSystemComponents(parse(paybackCompressor.OnOffSystemComponentCost));
+            if (!allParsed())
+            {
+                return;
+            }
+
+            CompressorCalculator calculator = new CompressorCalculator();
+            calculator.setCompressor(compressor);
+            calculator.setCompressorEfficiencyUnderSpeedControlArray();
+            calculator.setCompressorEfficiencyUnderTurnvalveControlArray();
+            calculator.setCompressorEfficiencyUnderModulationControlArray();
+            calculator.setCompressorEfficiencyUnderOnOffControlArray();
+            PointPairList speed = calculator.calculateEnergyRequiredOverOneYearForSpeedControl();
+            PointPairList turnvalve = calculator.calculateEnergyRequiredOverOneYearForTurnvalveControl();
+            PointPairList modulation = calculator.calculateEnergyRequiredOverOneYearForModulationControl();
+            calculator.calculateEnergyRequiredOverOneYearForOnOffControl();
+            PointPairList savingsTurnvalve = calculator.calculateEnergySavingsBetweenSpeedAndTurnvalveControl();
+            PointPairList savingsModulation = calculator.calculateEnergySavingsBetweenSpeedAndModulationControl();
+            double dSavingsOnOff = calculator.calculateEnergySavingsBetweenSpeedAndOnOffControl();
+            PointPairList dwell = calculator.getDwellTimesList();
+            double dSpeed = calculator.calculateTotalEnergyRequiredOverOneYearForSpeedControl();
+            double dOnOff = calculator.calculateTotalEnergyRequiredOverOneYearForOnOffControl();
+
+            systemOverviewCompressor.CalculatedPowerOfMotor = calculator.calculateRequiredPower().ToString("0.##", m_nfi);
+            paybackCompressor.setEnergyUsedPerYearDriveSystem(dSpeed);
+            paybackCompressor.setEnergyUsedPerYearTurnvalveControl(calculator.calculateTotalEnergyRequiredOverOneYearForTurnvalveControl());
+            paybackCompressor.setEnergyUsedPerYearModulationControl(calculator.calculateTotalEnergyRequiredOverOneYearForModulationControl());
+            paybackCompressor.setEnergyUsedPerYearOnOffControl(dOnOff);
+            paybackCompressor.setEnergyCostPerYearForDriveSystem(calculator.calculateTotalEnergyCostPerYearForCompressorControlType(CompressorControlType.Speed));
+            paybackCompressor.setEnergyCostPerYearForTurnvalveSystem(calculator.calculateTotalEnergyCostPerYearForCompressorControlType(CompressorControlType.Turnvalve));
+            paybackCompressor.setEnergyCostPerYearForModulationSystem(calculator.calculateTotalEnergyCostPerYearForCompressorControlType(CompressorControlType.Modulation));
+            paybackCompressor.setEnergyCostPerYearForOnOffSystem(calculator.calculateTotalEnergyCostPerYearForCompressorControlType(CompressorControlType.OnOff));
+            paybackCompressor.setPaybackTimeTurnvalve(calculator.calculatePaybackTimeTurnvalveControl());
+            paybackCompressor.setPaybackTimeModulation(calculator.calculatePaybackTimeModulationControl());
+            paybackCompressor.setPaybackTimeOnOff(calculator.calculatePaybackTimeOnOffControl());
+            paybackCompressor.calculateCostDifferences();
+
+            m_project.setCompressorCalculatedPowerOfMotor(systemOverviewCompressor.CalculatedPowerOfMotor);
+            m_project.setCompressorGasHeatCapacityRatio(systemOverviewCompressor.GasHeatCapacityRatio);
+            m_project.setCompressorGasTemperature(systemOverviewCompressor.GasTemperature);
+            m_project.setCompressorEnergyUsedDriveSystem(paybackCompressor.getEnergyUsedPerYearForDriveSystem());
+            m_project.setCompressorEnergyUsedTurnvalve(paybackCompressor.getEnergyUsedPerYearForTurnvalveControl());
+            m_project.setCompressorEnergyUsedModulation(paybackCompressor.getEnergyUsedPerYearForModulationControl());
+            m_project.setCompressorEnergyUsedOnOff(paybackCompressor.getEnergyUsedPerYearForOnOffControl());
+            m_project.setCompressorEnergyCostDriveSystem(paybackCompressor.getEnergyCostPerYearForDrivesystem());
+            m_project.setCompressorEnergyCostTurnvalve(paybackCompressor.getEnergyCostPerYearForTurnvalveControl());
+            m_project.setCompressorEnergyCostModulation(paybackCompressor.getEnergyCostPerYearForModulationControl());
+            m_project.setCompressorEnergyCostOnOff(paybackCompressor.getEnergyCostPerYearForOnOffControl());
+            m_project.setCompressorCostDifferenceDriveTurnvalve(paybackCompressor.getDriveCostDifferenceForTurnvalve());
+            m_project.setCompressorCostDifferenceDriveModulation(paybackCompressor.getDriveCostDifferenceForModulation());
+            m_project.setCompressorCostDifferenceDriveOnOff(paybackCompressor.getDriveCostDifferenceForOnOff());
+            m_project.setCompressorPaybackTimeDriveTurnvalve(paybackCompressor.getPaybackTimeTurnvalve());
+            m_project.setCompressorPaybackTimeDriveModulation(paybackCompressor.getPaybackTimeModulation());
+            m_project.setCompressorPaybackTimeDriveOnOff(paybackCompressor.getPaybackTimeOnOff());
+
+            co2EmissionsCompressor.calculateCo2savings();
+            m_project.setCompressorSelectCountryRegion(co2EmissionsCompressor.getCountryRegionComboBox());
+            m_project.setCompressorCarbonDioxideEmissions(co2EmissionsCompressor.getEmissions());
+            m_project.setCompressorCarbonDioxideSavingsTurnvalve(co2EmissionsCompressor.getCO2SavingsTurnvalve());
+            m_project.setCompressorCarbonDioxideSavingsModulation(co2EmissionsCompressor.getCO2SavingsModulation());
+            m_project.setCompressorCarbonDioxideSavingsOnOff(co2EmissionsCompressor.getCO2SavingsOnOff());
+            m_project.setCompressorCarbonDioxideSavingsOfAverageCar(co2EmissionsCompressor.getCO2EmissionsOfAverageCar());
+
+            systemOverviewCompressorGraph.changeSystemType(systemOverviewCompressor.getSelectedSystemType().ToLower());
+
+            if (energyGraphCompressor.turnvalveSelected())
+            {
+                energyGraphCompressor.updateGraph(energyGraphData(m_language.getTurnvalve(), turnvalve, speed, savingsTurnvalve, dwell,
+                    energyGraphCompressor.getConventionalCheckBoxStatus(), energyGraphCompressor.getDriveCheckBoxStatus(), energyGraphCompressor.getSavingsCheckBoxStatus()));
+            }
+            else if (energyGraphCompressor.modulationSelected())
+            {
+                energyGraphCompressor.updateGraph(energyGraphData(m_language.getModulation(), modulation, speed, savingsModulation, dwell,
+                    energyGraphCompressor.getConventionalCheckBoxStatus(), energyGraphCompressor.getDriveCheckBoxStatus(), energyGraphCompressor.getSavingsCheckBoxStatus()));
+            }
+            else if (energyGraphCompressor.onOffSelected())
+            {
+                energyGraphCompressor.updateBarGraph(energyBarGraphData(m_language.getOnOff(), dOnOff, dSpeed, dSavingsOnOff,
+                    energyGraphCompressor.getConventionalCheckBoxStatus(), energyGraphCompressor.getDriveCheckBoxStatus(), energyGraphCompressor.getSavingsCheckBoxStatus()));
             }
         }
 

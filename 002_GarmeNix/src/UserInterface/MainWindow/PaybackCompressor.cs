@@ -148,8 +148,8 @@ namespace GarmeNix.UserInterface.MainWindow
         {
             // Each assignment raises TextChanged, which recalculates and writes the value back
             // into m_project. Text that fails the separator regex is cleared and stored as "0".
-            DriveSystemInstallationCost = m_project.getPumpDriveSystemInstallationCost();
-            DriveSystemComponentCost = m_project.getPumpDriveSystemComponentCost();
+            DriveSystemInstallationCost = m_project.getCompressorDriveSystemInstallationCost();
+            DriveSystemComponentCost = m_project.getCompressorDriveSystemComponentCost();
             TurnvalveSystemInstallationCost = m_project.getCompressorTurnvalveInstallationCost();
             TurnvalveSystemComponentCost = m_project.getCompressorTurnvalveComponentCost();
             ModulationSystemInstallationCost = m_project.getCompressorModulationInstallationCost();

@@ -135,7 +135,7 @@ namespace GarmeNix.UserInterface.MainWindow {
             this.compressorNominalFlowUnitLabel.MouseLeave += new EventHandler(this.UnitLabel_MouseLeave);
             this.compressorOutputPressureUnitLabel.MouseEnter += new EventHandler(this.UnitLabel_MouseEnter);
             this.compressorOutputPressureUnitLabel.MouseLeave += new EventHandler(this.UnitLabel_MouseLeave);
-            this.compressorInletPressureUnitLabel.MouseEnter += new EventHandler(this.UnitLabel_MouseLeave);
+            this.compressorInletPressureUnitLabel.MouseEnter += new EventHandler(this.UnitLabel_MouseEnter);
             this.compressorInletPressureUnitLabel.MouseLeave += new EventHandler(this.UnitLabel_MouseLeave);
             this.ratedPowerOfMotorUnitLabel.MouseEnter += new EventHandler(this.UnitLabel_MouseEnter);
             this.ratedPowerOfMotorUnitLabel.MouseLeave += new EventHandler(this.UnitLabel_MouseLeave);
@@ -620,7 +620,7 @@ namespace GarmeNix.UserInterface.MainWindow {
             this.changeGasStatus();
             this.loadGas();
             this.inputChanged();
-            m_project.setFanSelectedGas(this.getGasName());
+            m_project.setCompressorSelectedGas(this.getGasName());
         }
 
         /// <summary>
@@ -677,13 +677,13 @@ namespace GarmeNix.UserInterface.MainWindow {
 
         /// <summary>
         /// Deletes the typed preset of the current type after confirmation. The type is parsed from
-        /// the selected item's text. After the rebuild, "" clears the shown name.
+        /// the selected item's value. After the rebuild, "" clears the shown name.
         /// </summary>
         private void systemPresetDeleteButton_Click(object sender, EventArgs e) {
             if (MessageBox.Show(m_sDeletePresetConfirmation + " " + this.systemPresetComboBox.Text.Trim() + "?", "",
                    MessageBoxButtons.YesNo) == DialogResult.Yes) {
                 bool success = false;
-                switch ((GalleLio.Enums.CompressorSystemType)Enum.Parse(typeof(GalleLio.Enums.CompressorSystemType), this.systemTypeComboBox.SelectedItem.ToString())) {
+                switch ((GalleLio.Enums.CompressorSystemType)Enum.Parse(typeof(GalleLio.Enums.CompressorSystemType), ((ComboBoxItem)this.systemTypeComboBox.SelectedItem).Value.ToString())) {
                     case GalleLio.Enums.CompressorSystemType.Reciprocating:
                         success = this.m_project.removeCompressorReciprocatingSystemPreset(this.systemPresetComboBox.Text.Trim());
                         break;
