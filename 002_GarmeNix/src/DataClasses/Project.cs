@@ -2990,10 +2990,10 @@ namespace GarmeNix.DataClasses
                     m_sFanExpectedLifetime = fanProject["expectedLifetime"].InnerText;
                     m_sFanSelectCountryRegion = fanProject["countryRegionCombobox"].InnerText;
 
-                    // selectedSystemType and selectedSystemPreset are written to this section but
-                    // not read from it here.
                     XmlElement compressorProject = (XmlElement)xmlDoc.SelectSingleNode("project/compressorCalculator");
                     m_sCompressorSelectedGas = compressorProject["selectedGas"].InnerText;
+                    m_sCompressorSelectedSystemType = compressorProject["selectedSystemType"].InnerText;
+                    m_sCompressorSelectedSystemPreset = compressorProject["selectedSystemPreset"].InnerText;
                     m_sCompressorGasHeatCapacityRatio = compressorProject["gasHeatCapacityRatio"].InnerText;
                     m_sCompressorGasTemperature = compressorProject["gasTemperature"].InnerText;
                     m_sCompressorNominalFlow = compressorProject["compressorNominalFlow"].InnerText;

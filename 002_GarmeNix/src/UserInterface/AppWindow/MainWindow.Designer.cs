@@ -30,6 +30,26 @@ namespace GarmeNix.UserInterface.AppWindow
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.statusLabel = new System.Windows.Forms.ToolStripStatusLabel();
+            this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.newToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.openToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveAsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStrip = new System.Windows.Forms.ToolStrip();
+            this.newToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.openToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.saveToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.customerInformationGroupBox = new System.Windows.Forms.GroupBox();
+            this.nameLabel = new System.Windows.Forms.Label();
+            this.customerNameTextBox = new System.Windows.Forms.TextBox();
+            this.companyLabel = new System.Windows.Forms.Label();
+            this.customerCompanyTextBox = new System.Windows.Forms.TextBox();
+            this.projectInformationGroupBox = new System.Windows.Forms.GroupBox();
+            this.projectNameLabel = new System.Windows.Forms.Label();
+            this.projectNameTextBox = new System.Windows.Forms.TextBox();
+            this.dateLabel = new System.Windows.Forms.Label();
+            this.projectDateTimePicker = new System.Windows.Forms.DateTimePicker();
             this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.selectSystemGroupBox = new System.Windows.Forms.GroupBox();
@@ -70,6 +90,9 @@ namespace GarmeNix.UserInterface.AppWindow
             this.energyGraphFan = new GarmeNix.UserInterface.MainWindow.EnergyGraphFan();
             this.energyGraphCompressor = new GarmeNix.UserInterface.MainWindow.EnergyGraphCompressor();
             this.menuStrip.SuspendLayout();
+            this.toolStrip.SuspendLayout();
+            this.customerInformationGroupBox.SuspendLayout();
+            this.projectInformationGroupBox.SuspendLayout();
             this.selectSystemGroupBox.SuspendLayout();
             this.pumpTabControl.SuspendLayout();
             this.pumpSystemOverviewTabPage.SuspendLayout();
@@ -91,11 +114,171 @@ namespace GarmeNix.UserInterface.AppWindow
             // menuStrip
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileToolStripMenuItem,
             this.toolsToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Size = new System.Drawing.Size(1256, 24);
             this.menuStrip.TabIndex = 6;
+            // 
+            // fileToolStripMenuItem
+            // 
+            this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.newToolStripMenuItem,
+            this.openToolStripMenuItem,
+            this.saveToolStripMenuItem,
+            this.saveAsToolStripMenuItem,
+            this.exitToolStripMenuItem});
+            this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
+            this.fileToolStripMenuItem.Text = "&File";
+            // 
+            // newToolStripMenuItem
+            // 
+            this.newToolStripMenuItem.Name = "newToolStripMenuItem";
+            this.newToolStripMenuItem.Text = "&New";
+            this.newToolStripMenuItem.Click += new System.EventHandler(this.newToolStripMenuItem_Click);
+            // 
+            // openToolStripMenuItem
+            // 
+            this.openToolStripMenuItem.Name = "openToolStripMenuItem";
+            this.openToolStripMenuItem.Text = "&Open";
+            this.openToolStripMenuItem.Click += new System.EventHandler(this.openToolStripMenuItem_Click);
+            // 
+            // saveToolStripMenuItem
+            // 
+            this.saveToolStripMenuItem.Name = "saveToolStripMenuItem";
+            this.saveToolStripMenuItem.Text = "&Save";
+            this.saveToolStripMenuItem.Click += new System.EventHandler(this.saveToolStripMenuItem_Click);
+            // 
+            // saveAsToolStripMenuItem
+            // 
+            this.saveAsToolStripMenuItem.Name = "saveAsToolStripMenuItem";
+            this.saveAsToolStripMenuItem.Text = "Save &As";
+            this.saveAsToolStripMenuItem.Click += new System.EventHandler(this.saveAsToolStripMenuItem_Click);
+            // 
+            // exitToolStripMenuItem
+            // 
+            this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
+            this.exitToolStripMenuItem.Text = "E&xit";
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
+            // 
+            // toolStrip
+            // 
+            this.toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.newToolStripButton,
+            this.openToolStripButton,
+            this.saveToolStripButton});
+            this.toolStrip.Location = new System.Drawing.Point(0, 24);
+            this.toolStrip.Name = "toolStrip";
+            this.toolStrip.Size = new System.Drawing.Size(1256, 25);
+            this.toolStrip.TabIndex = 9;
+            // 
+            // newToolStripButton
+            // 
+            this.newToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.newToolStripButton.Name = "newToolStripButton";
+            this.newToolStripButton.Text = "New";
+            this.newToolStripButton.Click += new System.EventHandler(this.newToolStripMenuItem_Click);
+            // 
+            // openToolStripButton
+            // 
+            this.openToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.openToolStripButton.Name = "openToolStripButton";
+            this.openToolStripButton.Text = "Open";
+            this.openToolStripButton.Click += new System.EventHandler(this.openToolStripMenuItem_Click);
+            // 
+            // saveToolStripButton
+            // 
+            this.saveToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.saveToolStripButton.Name = "saveToolStripButton";
+            this.saveToolStripButton.Text = "Save";
+            this.saveToolStripButton.Click += new System.EventHandler(this.saveToolStripMenuItem_Click);
+            // 
+            // customerInformationGroupBox
+            // 
+            this.customerInformationGroupBox.Controls.Add(this.nameLabel);
+            this.customerInformationGroupBox.Controls.Add(this.customerNameTextBox);
+            this.customerInformationGroupBox.Controls.Add(this.companyLabel);
+            this.customerInformationGroupBox.Controls.Add(this.customerCompanyTextBox);
+            this.customerInformationGroupBox.Location = new System.Drawing.Point(482, 55);
+            this.customerInformationGroupBox.Name = "customerInformationGroupBox";
+            this.customerInformationGroupBox.Size = new System.Drawing.Size(380, 46);
+            this.customerInformationGroupBox.TabIndex = 10;
+            this.customerInformationGroupBox.TabStop = false;
+            this.customerInformationGroupBox.Text = "Customer Information";
+            // 
+            // nameLabel
+            // 
+            this.nameLabel.Location = new System.Drawing.Point(6, 19);
+            this.nameLabel.Name = "nameLabel";
+            this.nameLabel.Size = new System.Drawing.Size(50, 20);
+            this.nameLabel.Text = "Name";
+            this.nameLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // customerNameTextBox
+            // 
+            this.customerNameTextBox.Location = new System.Drawing.Point(58, 16);
+            this.customerNameTextBox.Name = "customerNameTextBox";
+            this.customerNameTextBox.Size = new System.Drawing.Size(120, 20);
+            this.customerNameTextBox.TextChanged += new System.EventHandler(this.information_Changed);
+            // 
+            // companyLabel
+            // 
+            this.companyLabel.Location = new System.Drawing.Point(186, 19);
+            this.companyLabel.Name = "companyLabel";
+            this.companyLabel.Size = new System.Drawing.Size(60, 20);
+            this.companyLabel.Text = "Company";
+            this.companyLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // customerCompanyTextBox
+            // 
+            this.customerCompanyTextBox.Location = new System.Drawing.Point(248, 16);
+            this.customerCompanyTextBox.Name = "customerCompanyTextBox";
+            this.customerCompanyTextBox.Size = new System.Drawing.Size(125, 20);
+            this.customerCompanyTextBox.TextChanged += new System.EventHandler(this.information_Changed);
+            // 
+            // projectInformationGroupBox
+            // 
+            this.projectInformationGroupBox.Controls.Add(this.projectNameLabel);
+            this.projectInformationGroupBox.Controls.Add(this.projectNameTextBox);
+            this.projectInformationGroupBox.Controls.Add(this.dateLabel);
+            this.projectInformationGroupBox.Controls.Add(this.projectDateTimePicker);
+            this.projectInformationGroupBox.Location = new System.Drawing.Point(868, 55);
+            this.projectInformationGroupBox.Name = "projectInformationGroupBox";
+            this.projectInformationGroupBox.Size = new System.Drawing.Size(380, 46);
+            this.projectInformationGroupBox.TabIndex = 11;
+            this.projectInformationGroupBox.TabStop = false;
+            this.projectInformationGroupBox.Text = "Project Information";
+            // 
+            // projectNameLabel
+            // 
+            this.projectNameLabel.Location = new System.Drawing.Point(6, 19);
+            this.projectNameLabel.Name = "projectNameLabel";
+            this.projectNameLabel.Size = new System.Drawing.Size(50, 20);
+            this.projectNameLabel.Text = "Name";
+            this.projectNameLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // projectNameTextBox
+            // 
+            this.projectNameTextBox.Location = new System.Drawing.Point(58, 16);
+            this.projectNameTextBox.Name = "projectNameTextBox";
+            this.projectNameTextBox.Size = new System.Drawing.Size(120, 20);
+            this.projectNameTextBox.TextChanged += new System.EventHandler(this.information_Changed);
+            // 
+            // dateLabel
+            // 
+            this.dateLabel.Location = new System.Drawing.Point(186, 19);
+            this.dateLabel.Name = "dateLabel";
+            this.dateLabel.Size = new System.Drawing.Size(40, 20);
+            this.dateLabel.Text = "Date";
+            this.dateLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // projectDateTimePicker
+            // 
+            this.projectDateTimePicker.Location = new System.Drawing.Point(228, 16);
+            this.projectDateTimePicker.Name = "projectDateTimePicker";
+            this.projectDateTimePicker.Size = new System.Drawing.Size(145, 20);
+            this.projectDateTimePicker.ValueChanged += new System.EventHandler(this.information_Changed);
             // 
             // toolsToolStripMenuItem
             // 
@@ -115,7 +298,7 @@ namespace GarmeNix.UserInterface.AppWindow
             this.selectSystemGroupBox.Controls.Add(this.pumpCalculatorRadioButton);
             this.selectSystemGroupBox.Controls.Add(this.fanCalculatorRadioButton);
             this.selectSystemGroupBox.Controls.Add(this.compressorCalculatorRadioButton);
-            this.selectSystemGroupBox.Location = new System.Drawing.Point(6, 30);
+            this.selectSystemGroupBox.Location = new System.Drawing.Point(6, 55);
             this.selectSystemGroupBox.Name = "selectSystemGroupBox";
             this.selectSystemGroupBox.Size = new System.Drawing.Size(470, 46);
             this.selectSystemGroupBox.TabIndex = 0;
@@ -163,7 +346,7 @@ namespace GarmeNix.UserInterface.AppWindow
             this.pumpTabControl.Controls.Add(this.pumpDwellTimesTabPage);
             this.pumpTabControl.Controls.Add(this.pumpPaybackTabPage);
             this.pumpTabControl.Controls.Add(this.pumpCo2EmissionsTabPage);
-            this.pumpTabControl.Location = new System.Drawing.Point(6, 82);
+            this.pumpTabControl.Location = new System.Drawing.Point(6, 107);
             this.pumpTabControl.Name = "pumpTabControl";
             this.pumpTabControl.SelectedIndex = 0;
             this.pumpTabControl.Size = new System.Drawing.Size(770, 626);
@@ -234,7 +417,7 @@ namespace GarmeNix.UserInterface.AppWindow
             this.fanTabControl.Controls.Add(this.fanDwellTimesTabPage);
             this.fanTabControl.Controls.Add(this.fanPaybackTabPage);
             this.fanTabControl.Controls.Add(this.fanCo2EmissionsTabPage);
-            this.fanTabControl.Location = new System.Drawing.Point(6, 82);
+            this.fanTabControl.Location = new System.Drawing.Point(6, 107);
             this.fanTabControl.Name = "fanTabControl";
             this.fanTabControl.SelectedIndex = 0;
             this.fanTabControl.Size = new System.Drawing.Size(770, 626);
@@ -306,7 +489,7 @@ namespace GarmeNix.UserInterface.AppWindow
             this.compressorTabControl.Controls.Add(this.compressorDwellTimesTabPage);
             this.compressorTabControl.Controls.Add(this.compressorPaybackTabPage);
             this.compressorTabControl.Controls.Add(this.compressorCo2EmissionsTabPage);
-            this.compressorTabControl.Location = new System.Drawing.Point(6, 82);
+            this.compressorTabControl.Location = new System.Drawing.Point(6, 107);
             this.compressorTabControl.Name = "compressorTabControl";
             this.compressorTabControl.SelectedIndex = 0;
             this.compressorTabControl.Size = new System.Drawing.Size(770, 626);
@@ -413,7 +596,7 @@ namespace GarmeNix.UserInterface.AppWindow
             // 
             // energyGraphFan
             // 
-            this.energyGraphFan.Location = new System.Drawing.Point(782, 104);
+            this.energyGraphFan.Location = new System.Drawing.Point(782, 129);
             this.energyGraphFan.Name = "energyGraphFan";
             this.energyGraphFan.Size = new System.Drawing.Size(466, 506);
             this.energyGraphFan.TabIndex = 8;
@@ -432,14 +615,14 @@ namespace GarmeNix.UserInterface.AppWindow
             // 
             // energyGraphPump
             // 
-            this.energyGraphPump.Location = new System.Drawing.Point(782, 104);
+            this.energyGraphPump.Location = new System.Drawing.Point(782, 129);
             this.energyGraphPump.Name = "energyGraphPump";
             this.energyGraphPump.Size = new System.Drawing.Size(466, 506);
             this.energyGraphPump.TabIndex = 4;
             // 
             // energyGraphCompressor
             // 
-            this.energyGraphCompressor.Location = new System.Drawing.Point(782, 104);
+            this.energyGraphCompressor.Location = new System.Drawing.Point(782, 129);
             this.energyGraphCompressor.Name = "energyGraphCompressor";
             this.energyGraphCompressor.Size = new System.Drawing.Size(466, 506);
             this.energyGraphCompressor.TabIndex = 5;
@@ -449,7 +632,7 @@ namespace GarmeNix.UserInterface.AppWindow
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1256, 736);
+            this.ClientSize = new System.Drawing.Size(1256, 761);
             this.Controls.Add(this.energyGraphCompressor);
             this.Controls.Add(this.energyGraphPump);
             this.Controls.Add(this.energyGraphFan);
@@ -457,13 +640,23 @@ namespace GarmeNix.UserInterface.AppWindow
             this.Controls.Add(this.fanTabControl);
             this.Controls.Add(this.pumpTabControl);
             this.Controls.Add(this.selectSystemGroupBox);
+            this.Controls.Add(this.customerInformationGroupBox);
+            this.Controls.Add(this.projectInformationGroupBox);
+            this.Controls.Add(this.toolStrip);
             this.Controls.Add(this.menuStrip);
             this.Controls.Add(this.statusStrip);
             this.MainMenuStrip = this.menuStrip;
             this.Name = "MainWindow";
             this.Text = "MainWindow";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainWindow_FormClosing);
             this.menuStrip.ResumeLayout(false);
             this.menuStrip.PerformLayout();
+            this.toolStrip.ResumeLayout(false);
+            this.toolStrip.PerformLayout();
+            this.customerInformationGroupBox.ResumeLayout(false);
+            this.customerInformationGroupBox.PerformLayout();
+            this.projectInformationGroupBox.ResumeLayout(false);
+            this.projectInformationGroupBox.PerformLayout();
             this.selectSystemGroupBox.ResumeLayout(false);
             this.selectSystemGroupBox.PerformLayout();
             this.pumpSystemOverviewTabPage.ResumeLayout(false);
@@ -490,6 +683,26 @@ namespace GarmeNix.UserInterface.AppWindow
         private System.Windows.Forms.MenuStrip menuStrip;
         private System.Windows.Forms.StatusStrip statusStrip;
         private System.Windows.Forms.ToolStripStatusLabel statusLabel;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem newToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem saveToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem saveAsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
+        private System.Windows.Forms.ToolStrip toolStrip;
+        private System.Windows.Forms.ToolStripButton newToolStripButton;
+        private System.Windows.Forms.ToolStripButton openToolStripButton;
+        private System.Windows.Forms.ToolStripButton saveToolStripButton;
+        private System.Windows.Forms.GroupBox customerInformationGroupBox;
+        private System.Windows.Forms.Label nameLabel;
+        private System.Windows.Forms.TextBox customerNameTextBox;
+        private System.Windows.Forms.Label companyLabel;
+        private System.Windows.Forms.TextBox customerCompanyTextBox;
+        private System.Windows.Forms.GroupBox projectInformationGroupBox;
+        private System.Windows.Forms.Label projectNameLabel;
+        private System.Windows.Forms.TextBox projectNameTextBox;
+        private System.Windows.Forms.Label dateLabel;
+        private System.Windows.Forms.DateTimePicker projectDateTimePicker;
         private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
         private System.Windows.Forms.GroupBox selectSystemGroupBox;

@@ -44,6 +44,11 @@ namespace GarmeNix.UserInterface.AppWindow
         /// </summary>
         private bool m_bNotAllParsed = false;
 
+        /// <summary>
+        /// The file last opened or saved; Save writes there. Null for a new project.
+        /// </summary>
+        private string m_sFileName = null;
+
         public MainWindow()
         {
             InitializeComponent();
@@ -83,12 +88,7 @@ namespace GarmeNix.UserInterface.AppWindow
             applyUnits();
             applyLanguage();
 
-            m_project.newProject();
-            newProjectToPanels();
-
-            m_bInitializing = false;
-            recalculateAll();
-            m_project.setModified(false);
+            newProject();
         }
 
         private void setProjectToPanels()
@@ -104,8 +104,13 @@ namespace GarmeNix.UserInterface.AppWindow
             co2EmissionsCompressor.setProject(m_project);
         }
 
-        private void newProjectToPanels()
+        /// <summary>
+        /// Clears the project, the panels, the dwell times and the information fields.
+        /// </summary>
+        private void newProject()
         {
+            m_bInitializing = true;
+            m_project.newProject();
             systemOverviewPump.newProject();
             paybackPump.newProject();
             co2EmissionsPump.newProject();
@@ -118,6 +123,16 @@ namespace GarmeNix.UserInterface.AppWindow
             pumpDwellTimes.newProject();
             fanDwellTimes.newProject();
             compressorDwellTimes.newProject();
+            customerNameTextBox.Text = "";
+            customerCompanyTextBox.Text = "";
+            projectNameTextBox.Text = "";
+            projectDateTimePicker.Value = DateTime.Today;
+            storeInformation();
+            m_sFileName = null;
+
+            m_bInitializing = false;
+            recalculateAll();
+            m_project.setModified(false);
         }
 
         /// <summary>
@@ -187,16 +202,9 @@ namespace GarmeNix.UserInterface.AppWindow
             m_nfi = new NumberFormatInfo();
             m_nfi.NumberDecimalSeparator = m_sDecimalSeparator;
 
-            m_project.setUnitOfDensity(m_sUnitOfDensity);
-            m_project.setUnitOfFlow(m_sUnitOfFlow);
-            m_project.setUnitOfLength(m_sUnitOfLength);
-            m_project.setUnitOfPower(m_sUnitOfPower);
-            m_project.setUnitOfTemperature(m_sUnitOfTemperature);
-            m_project.setUnitOfPressure(m_sUnitOfPressure);
-            m_project.setCurrency(m_sCurrency);
-            m_project.setDecimalSeparator(m_sDecimalSeparator);
-            m_project.setNumberFormatInfo(m_nfi);
+            setUnitsToProject();
 
+            systemOverviewPump.changeUnits(m_sUnitOfDensity, m_sUnitOfFlow, m_sUnitOfLength, m_sUnitOfPower, m_nfi, m_sBrand);
             systemOverviewPump.changeUnits(m_sUnitOfDensity, m_sUnitOfFlow, m_sUnitOfLength, m_sUnitOfPower, m_nfi, m_sBrand);
             systemOverviewFan.changeUnits(m_sUnitOfDensity, m_sUnitOfFlow, m_sUnitOfLength, m_sUnitOfPower, m_sUnitOfTemperature, m_sUnitOfPressure, m_nfi, m_sBrand);
             systemOverviewCompressor.changeUnits(m_sUnitOfFlow, m_sUnitOfPower, m_sUnitOfTemperature, m_sUnitOfPressure, m_nfi, m_sBrand);
@@ -211,6 +219,19 @@ namespace GarmeNix.UserInterface.AppWindow
             compressorDwellTimes.changeUnits(m_nfi);
         }
 
+        private void setUnitsToProject()
+        {
+            m_project.setUnitOfDensity(m_sUnitOfDensity);
+            m_project.setUnitOfFlow(m_sUnitOfFlow);
+            m_project.setUnitOfLength(m_sUnitOfLength);
+            m_project.setUnitOfPower(m_sUnitOfPower);
+            m_project.setUnitOfTemperature(m_sUnitOfTemperature);
+            m_project.setUnitOfPressure(m_sUnitOfPressure);
+            m_project.setCurrency(m_sCurrency);
+            m_project.setDecimalSeparator(m_sDecimalSeparator);
+            m_project.setNumberFormatInfo(m_nfi);
+        }
+
         /// <summary>
         /// Relabels the window and every panel from the current language.
         /// </summary>
@@ -219,6 +240,21 @@ namespace GarmeNix.UserInterface.AppWindow
             this.Text = m_language.getMainTitle();
             toolsToolStripMenuItem.Text = m_language.getToolsToolStripMenuItem();
             optionsToolStripMenuItem.Text = m_language.getOptionsToolStripMenuItem();
+            fileToolStripMenuItem.Text = m_language.getFileToolStripMenuItem();
+            newToolStripMenuItem.Text = m_language.getNewToolStripMenuItem();
+            openToolStripMenuItem.Text = m_language.getOpenToolStripMenuItem();
+            saveToolStripMenuItem.Text = m_language.getSaveToolStripMenuItem();
+            saveAsToolStripMenuItem.Text = m_language.getSaveAsToolStripMenuItem();
+            exitToolStripMenuItem.Text = m_language.getExitToolStripMenuItem();
+            newToolStripButton.Text = m_language.getNewToolStripButton();
+            openToolStripButton.Text = m_language.getOpenToolStripButton();
+            saveToolStripButton.Text = m_language.getSaveToolStripButton();
+            customerInformationGroupBox.Text = m_language.getCustomerInformation();
+            projectInformationGroupBox.Text = m_language.getProjectInformation();
+            nameLabel.Text = m_language.getName();
+            companyLabel.Text = m_language.getCompany();
+            projectNameLabel.Text = m_language.getName();
+            dateLabel.Text = m_language.getDate();
             selectSystemGroupBox.Text = m_language.getSelectSystemGroupBox();
             pumpCalculatorRadioButton.Text = m_language.getPumpCalculatorRadioButton();
             fanCalculatorRadioButton.Text = m_language.getFanCalculatorRadioButton();
@@ -801,6 +837,169 @@ namespace GarmeNix.UserInterface.AppWindow
 
             m_bInitializing = false;
             recalculateAll();
+        }
+
+        private void information_Changed(object sender, EventArgs e)
+        {
+            storeInformation();
+        }
+
+        /// <summary>
+        /// The customer and project information goes to the project, which the report and the
+        /// project file read.
+        /// </summary>
+        private void storeInformation()
+        {
+            m_project.setCustomerInformationName(customerNameTextBox.Text);
+            m_project.setCustomerInformationCompany(customerCompanyTextBox.Text);
+            m_project.setProjectInformationName(projectNameTextBox.Text);
+            m_project.setProjectDate(projectDateTimePicker.Value.Ticks);
+            m_project.setProjectDateText(projectDateTimePicker.Value.ToShortDateString());
+        }
+
+        /// <summary>
+        /// Asks whether to save a modified project first. Returns false when the user cancels.
+        /// </summary>
+        private bool askToSave()
+        {
+            if (m_project.isModified())
+            {
+                DialogResult result = MessageBox.Show(m_language.getNewProjectSavingOldConfirmation(), this.Text, MessageBoxButtons.YesNoCancel);
+                if (result == DialogResult.Cancel)
+                {
+                    return false;
+                }
+                if (result == DialogResult.Yes)
+                {
+                    return save();
+                }
+            }
+            return true;
+        }
+
+        private void newToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (askToSave())
+            {
+                newProject();
+            }
+        }
+
+        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (askToSave())
+            {
+                OpenFileDialog dialog = new OpenFileDialog();
+                dialog.RestoreDirectory = true;
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    openProject(dialog.FileName);
+                }
+                dialog.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Loading the file also writes its units into Options/Options.xml, so they are applied to
+        /// the panels first, while the panels still hold the old project; then the panels are
+        /// filled from the loaded one.
+        /// </summary>
+        public void openProject(string sFileName)
+        {
+            Project project = new Project();
+            project.setLanguage(m_language);
+            project.setVersion(Application.ProductVersion);
+            project.loadProject(sFileName);
+
+            // A refused file leaves the project's information unread; the current project stays.
+            if (project.getCustomerInformationName() == null)
+            {
+                return;
+            }
+
+            m_bInitializing = true;
+            readOptions();
+            applyUnits();
+
+            m_project = project;
+            setUnitsToProject();
+            setProjectToPanels();
+            systemOverviewPump.loadProject();
+            paybackPump.loadProject();
+            co2EmissionsPump.loadProject();
+            systemOverviewFan.loadProject();
+            paybackFan.loadProject();
+            co2EmissionsFan.loadProject();
+            systemOverviewCompressor.loadProject();
+            paybackCompressor.loadProject();
+            co2EmissionsCompressor.loadProject();
+            pumpDwellTimes.setValues(m_project.getPumpHoursInUsePerYear(), m_project.getPumpDwellTimes());
+            fanDwellTimes.setValues(m_project.getFanHoursInUsePerYear(), m_project.getFanDwellTimes());
+            compressorDwellTimes.setValues(m_project.getCompressorHoursInUsePerYear(), m_project.getCompressorDwellTimes());
+            customerNameTextBox.Text = m_project.getCustomerInformationName();
+            customerCompanyTextBox.Text = m_project.getCustomerInformationCompany();
+            projectNameTextBox.Text = m_project.getProjectInformationName();
+            projectDateTimePicker.Value = m_project.getProjectDate();
+            storeInformation();
+
+            m_bInitializing = false;
+            recalculateAll();
+            m_project.setModified(false);
+            m_sFileName = sFileName;
+        }
+
+        private void saveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            save();
+        }
+
+        private void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            saveAs();
+        }
+
+        /// <summary>
+        /// Writes to the file last opened or saved, else asks for one. Returns false when nothing
+        /// was written.
+        /// </summary>
+        private bool save()
+        {
+            if (m_sFileName == null)
+            {
+                return saveAs();
+            }
+            saveProject(m_sFileName);
+            return true;
+        }
+
+        private bool saveAs()
+        {
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.RestoreDirectory = true;
+            bool bSave = dialog.ShowDialog() == DialogResult.OK;
+            if (bSave)
+            {
+                saveProject(dialog.FileName);
+            }
+            dialog.Dispose();
+            return bSave;
+        }
+
+        public void saveProject(string sFileName)
+        {
+            storeInformation();
+            m_project.saveProject(sFileName);
+            m_sFileName = sFileName;
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void MainWindow_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            e.Cancel = !askToSave();
         }
 
         /// <summary>

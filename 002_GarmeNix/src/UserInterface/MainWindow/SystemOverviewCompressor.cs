@@ -659,13 +659,12 @@ namespace GarmeNix.UserInterface.MainWindow {
         /// or language change. Button states are refreshed in every case.
         /// </summary>
         private void systemPresetComboBox_SelectedIndexChanged(object sender, EventArgs e) {
-            if (!m_bChangingUnits && !m_bSettingLanguage) {
+            // During loadProject a preset is not loaded either: its values would be written into the
+            // project before the project's own values are read.
+            if (!m_bChangingUnits && !m_bSettingLanguage && !this.m_bLoadingProject) {
                 if (systemPresetComboBox.SelectedIndex != -1) {
                     this.loadPreset();
-                    
-                    if (!this.m_bLoadingProject) {
-                        this.m_project.setCompressorSelectedSystemPreset(this.systemPresetComboBox.SelectedItem.ToString());
-                    }
+                    this.m_project.setCompressorSelectedSystemPreset(this.systemPresetComboBox.SelectedItem.ToString());
                 }
             }
             this.changePresetButtonStatus();
@@ -984,8 +983,7 @@ namespace GarmeNix.UserInterface.MainWindow {
             this.setSelectedGas(this.m_project.getCompressorSelectedGas());
             this.setSelectedSystemType(this.m_project.getCompressorSelectedSystemType());
             this.updateSystemPresetCombobox();
-            // Only the preset name is shown here; the field values come from the project below,
-            // after any values loaded by the type change.
+            // Only the preset name is shown here; the field values come from the project below.
             this.systemPresetComboBox.Text = this.m_project.getCompressorSelectedSystemPreset();
             this.CompressorNominalFlow = this.m_project.getCompressorNominalFlow();
             this.OutputPressure = this.m_project.getCompressorOutputPressure();

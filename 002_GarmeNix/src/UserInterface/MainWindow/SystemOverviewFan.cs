@@ -618,7 +618,12 @@ namespace GarmeNix.UserInterface.MainWindow
 
             inputChanged();
 
-            m_project.setFanSelectedGas(getGasName());
+            // During loadProject the restored gas must not be overwritten while the list is
+            // rebuilt.
+            if (!m_bLoadingProject)
+            {
+                m_project.setFanSelectedGas(getGasName());
+            }
         }
 
         /// <summary>
@@ -776,7 +781,10 @@ namespace GarmeNix.UserInterface.MainWindow
                 loadPreset();
             }
             changePresetButtonStatus();
-            m_project.setFanSelectedSystemPreset(Convert.ToString(systemPresetComboBox.SelectedItem));
+            if (!m_bLoadingProject)
+            {
+                m_project.setFanSelectedSystemPreset(Convert.ToString(systemPresetComboBox.SelectedItem));
+            }
         }
 
         /// <summary>

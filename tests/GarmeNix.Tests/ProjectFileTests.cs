@@ -1,0 +1,108 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using GarmeNix.UserInterface.AppWindow;
+using GarmeNix.UserInterface.MainWindow;
+using Xunit;
+
+namespace GarmeNix.Tests
+{
+    public class ProjectFileTests : TestFiles
+    {
+        private static string text(Control parent, string sPanel, string sName)
+        {
+            return parent.Controls.Find(sPanel, true)[0].Controls.Find(sName, true)[0].Text;
+        }
+
+        [Fact]
+        public void SavedProjectOpensWithTheSameInputsAndResults()
+        {
+            string sFile = Path.GetFullPath("roundtrip.xml");
+            string[] checks = { "systemOverviewPump", "pumpNominalFlowTextBox", "systemOverviewPump", "systemPresetComboBox",
+                "systemOverviewFan", "fanNominalFlowTextBox", "systemOverviewFan", "systemPresetComboBox",
+                "systemOverviewCompressor", "systemTypeComboBox", "systemOverviewCompressor", "compressorNominalFlowTextBox",
+                "pumpDwellTimes", "timePercentage4TextBox", "compressorDwellTimes", "hoursInUsePerYearTextBox",
+                "paybackPump", "energyUsedDriveSystemValueLabel", "paybackFan", "energyUsedDriveSystemValueLabel",
+                "paybackCompressor", "energyUsedDriveSystemValueLabel", "co2EmissionsPump", "co2SavingsThrottleValueLabel" };
+            string[] saved = new string[checks.Length / 2];
+
+            using (MainWindow window = new MainWindow())
+            {
+                window.Show();
+                SystemOverviewPump pump = find<SystemOverviewPump>(window, "systemOverviewPump");
+                type(pump, "pumpNominalFlowTextBox", "0.1", "nominalHeadTextBox", "20", "maximumHeadTextBox", "30",
+                    "staticHeadTextBox", "5", "ratedPowerOfMotorTextBox", "40", "nominalEfficiencyOfPumpTextBox", "75",
+                    "nominalEfficiencyOfMotorTextBox", "90", "nominalEfficiencyOfTransmissionTextBox", "98", "nominalEfficiencyOfDriveTextBox", "97");
+                find<ComboBox>(pump, "systemPresetComboBox").Text = "Pump preset";
+                find<Button>(pump, "systemPresetSaveButton").PerformClick();
+                find<ComboBox>(pump, "systemPresetComboBox").SelectedItem = "Pump preset";
+                type(find<PaybackPump>(window, "paybackPump"), "energyPriceValueTextBox", "0.1");
+                find<RadioButton>(window, "fanCalculatorRadioButton").Checked = true;
+                SystemOverviewFan fan = find<SystemOverviewFan>(window, "systemOverviewFan");
+                type(fan, "fanNominalFlowTextBox", "10", "fanTotalPressureIncreaseTextBox", "1000", "maximumPressureTextBox", "1500",
+                    "nominalEfficiencyOfFanTextBox", "80", "nominalEfficiencyOfTransmissionTextBox", "98", "ratedPowerOfMotorTextBox", "20");
+                find<ComboBox>(fan, "systemPresetComboBox").Text = "Fan preset";
+                find<Button>(fan, "systemPresetSaveButton").PerformClick();
+                find<ComboBox>(fan, "systemPresetComboBox").SelectedItem = "Fan preset";
+                SystemOverviewCompressor compressor = find<SystemOverviewCompressor>(window, "systemOverviewCompressor");
+                find<ComboBox>(compressor, "systemTypeComboBox").SelectedIndex = 1;
+                type(compressor, "compressorNominalFlowTextBox", "0.7");
+                typeDwellTimes(find<DwellTimes>(window, "pumpDwellTimes"));
+                typeDwellTimes(find<DwellTimes>(window, "fanDwellTimes"));
+                typeDwellTimes(find<DwellTimes>(window, "compressorDwellTimes"));
+                type(window, "customerNameTextBox", "Customer Oy");
+                for (int i = 0; i < saved.Length; i++)
+                {
+                    saved[i] = text(window, checks[2 * i], checks[2 * i + 1]);
+                }
+
+                window.saveProject(sFile);
+            }
+
+            using (MainWindow window = new MainWindow())
+            {
+                window.openProject(sFile);
+
+                for (int i = 0; i < saved.Length; i++)
+                {
+                    Assert.Equal(checks[2 * i + 1] + "=" + saved[i], checks[2 * i + 1] + "=" + text(window, checks[2 * i], checks[2 * i + 1]));
+                }
+                Assert.Equal("Customer Oy", find<TextBox>(window, "customerNameTextBox").Text);
+                Assert.Contains("Pump preset", find<ComboBox>(find<SystemOverviewPump>(window, "systemOverviewPump"), "systemPresetComboBox").Items.Cast<object>().Select(o => o.ToString()));
+            }
+            File.Delete(sFile);
+        }
+
+        [Fact]
+        public void NewAsksToSaveOnlyWhenModified()
+        {
+            using (MainWindow window = new MainWindow())
+            {
+                bool bAsked = false;
+                withDialog(menuItem(window, "newToolStripMenuItem"), form => { bAsked = true; answer(form, DialogResult.No); });
+                Assert.False(bAsked);
+
+                type(window, "pumpNominalFlowTextBox", "0.1");
+                withDialog(menuItem(window, "newToolStripMenuItem"), form => { bAsked = true; answer(form, DialogResult.No); });
+                Assert.True(bAsked);
+                Assert.Equal("", find<TextBox>(window, "pumpNominalFlowTextBox").Text);
+            }
+        }
+
+        [Fact]
+        public void FileWithoutVersionIsRefusedWithTheInvalidFileMessage()
+        {
+            File.WriteAllText("invalid.xml", "<project><units/></project>");
+            using (MainWindow window = new MainWindow())
+            {
+                type(window, "customerNameTextBox", "Kept");
+                bool bAsked = false;
+                withDialog(() => window.openProject("invalid.xml"), form => { bAsked = true; answer(form, DialogResult.OK); });
+
+                Assert.True(bAsked);
+                Assert.Equal("Kept", find<TextBox>(window, "customerNameTextBox").Text);
+            }
+            File.Delete("invalid.xml");
+        }
+    }
+}
