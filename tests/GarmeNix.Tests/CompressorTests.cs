@@ -12,21 +12,26 @@ namespace GarmeNix.Tests
 {
     public class CompressorTests : TestFiles
     {
+        internal static void typeCompressor(MainWindow window)
+        {
+            type(find<SystemOverviewCompressor>(window, "systemOverviewCompressor"), "compressorNominalFlowTextBox", "0.5",
+                "compressorOutputPressureTextBox", "800000", "compressorInletPressureTextBox", "100000", "ratedPowerOfMotorTextBox", "200",
+                "nominalEfficiencyOfCompressorTextBox", "80", "nominalEfficiencyOfMotorTextBox", "95",
+                "nominalEfficiencyOfTransmissionTextBox", "98", "nominalEfficiencyOfDriveTextBox", "97");
+            type(find<PaybackCompressor>(window, "paybackCompressor"), "driveSystemInstallationCostTextBox", "9000",
+                "driveSystemComponentCostTextBox", "6000", "turnvalveSystemInstallationCostTextBox", "1000",
+                "turnvalveSystemComponentCostTextBox", "500", "modulationSystemInstallationCostTextBox", "2000",
+                "modulationSystemComponentCostTextBox", "700", "onOffSystemInstallationCostTextBox", "800",
+                "onOffSystemComponentCostTextBox", "300", "energyPriceValueTextBox", "0.1");
+            typeDwellTimes(find<DwellTimes>(window, "compressorDwellTimes"));
+        }
+
         [Fact]
         public void CompressorInputsGivePaybackAndCo2()
         {
             using (MainWindow window = new MainWindow())
             {
-                type(find<SystemOverviewCompressor>(window, "systemOverviewCompressor"), "compressorNominalFlowTextBox", "0.5",
-                    "compressorOutputPressureTextBox", "800000", "compressorInletPressureTextBox", "100000", "ratedPowerOfMotorTextBox", "200",
-                    "nominalEfficiencyOfCompressorTextBox", "80", "nominalEfficiencyOfMotorTextBox", "95",
-                    "nominalEfficiencyOfTransmissionTextBox", "98", "nominalEfficiencyOfDriveTextBox", "97");
-                type(find<PaybackCompressor>(window, "paybackCompressor"), "driveSystemInstallationCostTextBox", "9000",
-                    "driveSystemComponentCostTextBox", "6000", "turnvalveSystemInstallationCostTextBox", "1000",
-                    "turnvalveSystemComponentCostTextBox", "500", "modulationSystemInstallationCostTextBox", "2000",
-                    "modulationSystemComponentCostTextBox", "700", "onOffSystemInstallationCostTextBox", "800",
-                    "onOffSystemComponentCostTextBox", "300", "energyPriceValueTextBox", "0.1");
-                typeDwellTimes(find<DwellTimes>(window, "compressorDwellTimes"));
+                typeCompressor(window);
 
                 Compressor compressor = new Compressor();
                 compressor.setUnitOfFlow("m³/s");

@@ -12,7 +12,7 @@ namespace GarmeNix.Tests
         private static readonly double[] s_speedEfficiency = { 1.00, 0.70, 0.95, 1.00, 1.00, 1.00, 1.00, 1.00, 1.00, 1.00, 1.00 };
         private static readonly double[] s_damperEfficiency = { 1.00, 0.25, 0.50, 0.65, 0.82, 0.88, 0.93, 0.96, 0.97, 0.99, 1.00 };
 
-        private static void typeFan(MainWindow window, string sRatedPower)
+        internal static void typeFan(MainWindow window, string sRatedPower)
         {
             type(find<SystemOverviewFan>(window, "systemOverviewFan"), "humidityTextBox", "0", "altitudeTextBox", "0",
                 "gasTemperatureTextBox", "293.15", "fanNominalFlowTextBox", "10", "fanTotalPressureIncreaseTextBox", "1000",

@@ -9,7 +9,7 @@ namespace GarmeNix.Tests
 {
     public class PumpTests : TestFiles
     {
-        private static void typePump(MainWindow window)
+        internal static void typePump(MainWindow window)
         {
             type(find<SystemOverviewPump>(window, "systemOverviewPump"), "pumpNominalFlowTextBox", "0.1", "nominalHeadTextBox", "20", "maximumHeadTextBox", "30",
                 "staticHeadTextBox", "5", "ratedPowerOfMotorTextBox", "40", "nominalEfficiencyOfPumpTextBox", "75",

@@ -1340,8 +1340,8 @@ namespace GarmeNix.DataClasses
             paragraphDiagram.AddLineBreak();
             paragraphDiagram.AddLineBreak();
 
-            // Uses the same "energygraph.png" file as the pump and compressor reports. It shows
-            // whatever graph was written last.
+            // Uses the same "energygraph.png" file as the pump and compressor reports; the caller
+            // saves the fan's energy graph there first.
             MigraDocCore.DocumentObjectModel.Shapes.Image image = section.AddImage(ImageSource.FromFile("energygraph.png"));
             image.Left = MigraDocCore.DocumentObjectModel.Shapes.ShapePosition.Center;
             image.Width = 500;
@@ -2338,13 +2338,13 @@ namespace GarmeNix.DataClasses
 
             DataRow rowSystemType = tableData.NewRow();
             rowSystemType["header"] = language.getSystemTypeLabel();            
-            // The system type is matched against its own set of key strings here. If neither
-            // matches, the value cell stays empty.
-            if (project.getPumpSelectedSystemType().Equals("Circulating System"))
+            // The system type is matched against the keys the panels store. If neither matches,
+            // the value cell stays empty.
+            if (project.getPumpSelectedSystemType().Equals("Circulating"))
             {
                 rowSystemType["value"] = language.getWaterCirculatingSystem();
             }
-            else if (project.getPumpSelectedSystemType().Equals("Lifting System"))
+            else if (project.getPumpSelectedSystemType().Equals("Lifting"))
             {
                 rowSystemType["value"] = language.getLiftingSystem();
             }
@@ -2374,7 +2374,7 @@ namespace GarmeNix.DataClasses
 
             // The static head row is included only for the lifting key, so the row count depends
             // on the system type.
-            if (project.getPumpSelectedSystemType().Equals("Lifting System"))
+            if (project.getPumpSelectedSystemType().Equals("Lifting"))
             {
                 DataRow rowStaticHead = tableData.NewRow();
                 rowStaticHead["header"] = language.getStaticHeadLabel();
@@ -2787,17 +2787,17 @@ namespace GarmeNix.DataClasses
 
             DataRow rowSystemType = tableData.NewRow();
             rowSystemType["header"] = language.getSystemTypeLabel();
-            // The compressor type is matched against its own key strings. If none of the three
+            // The compressor type is matched against the keys the panel stores. If none of the three
             // matches, the value stays empty.
-            if (project.getCompressorSelectedSystemType().Equals("Reciprocating System"))
+            if (project.getCompressorSelectedSystemType().Equals("Reciprocating"))
             {
                 rowSystemType["value"] = language.getReciprocatingSystem();
             }
-            else if (project.getCompressorSelectedSystemType().Equals("Rotary System"))
+            else if (project.getCompressorSelectedSystemType().Equals("Rotary"))
             {
                 rowSystemType["value"] = language.getRotarySystem();
             }
-            else if (project.getCompressorSelectedSystemType().Equals("Centrifugal System"))
+            else if (project.getCompressorSelectedSystemType().Equals("Centrifugal"))
             {
                 rowSystemType["value"] = language.getCentrifugalSystem();
             }

@@ -3,10 +3,13 @@ using System.Globalization;
 using System.Windows.Forms;
 using System.Xml;
 using MelroTix;
+using MigraDocCore.DocumentObjectModel.MigraDoc.DocumentObjectModel.Shapes;
+using MigraDocCore.Rendering;
 using PointPairList = ZedGraph.PointPairList;
 using GalleLio;
 using GalleLio.Enums;
 using GarmeNix.DataClasses;
+using GarmeNix.Enums;
 using GarmeNix.UserInterface.Dialogs;
 
 namespace GarmeNix.UserInterface.AppWindow
@@ -246,6 +249,9 @@ namespace GarmeNix.UserInterface.AppWindow
             saveToolStripMenuItem.Text = m_language.getSaveToolStripMenuItem();
             saveAsToolStripMenuItem.Text = m_language.getSaveAsToolStripMenuItem();
             exitToolStripMenuItem.Text = m_language.getExitToolStripMenuItem();
+            exportToolStripMenuItem.Text = m_language.getExportToolStripMenuItem();
+            asPdfToolStripMenuItem.Text = m_language.getAsPdfToolStripMenuItem();
+            printPreviewToolStripMenuItem.Text = m_language.getPrintPreviewToolStripMenuItem();
             newToolStripButton.Text = m_language.getNewToolStripButton();
             openToolStripButton.Text = m_language.getOpenToolStripButton();
             saveToolStripButton.Text = m_language.getSaveToolStripButton();
@@ -990,6 +996,88 @@ namespace GarmeNix.UserInterface.AppWindow
             storeInformation();
             m_project.saveProject(sFileName);
             m_sFileName = sFileName;
+        }
+
+        /// <summary>
+        /// The calculator whose pages show.
+        /// </summary>
+        private CalculatorType selectedCalculator()
+        {
+            if (fanCalculatorRadioButton.Checked)
+            {
+                return CalculatorType.Fan;
+            }
+            if (compressorCalculatorRadioButton.Checked)
+            {
+                return CalculatorType.Compressor;
+            }
+            return CalculatorType.Pump;
+        }
+
+        private void asPdfToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.RestoreDirectory = true;
+            dialog.Filter = "PDF (*.pdf)|*.pdf";
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                exportPdf(dialog.FileName);
+            }
+            dialog.Dispose();
+        }
+
+        /// <summary>
+        /// Writes the report of the selected calculator. The report reads its energy graph from
+        /// energygraph.png, so the calculator's graph is saved there first.
+        /// </summary>
+        public void exportPdf(string sFileName)
+        {
+            if (ImageSource.ImageSourceImpl == null)
+            {
+                ImageSource.ImageSourceImpl = new PdfSharpCore.Utils.ImageSharpImageSource<SixLabors.ImageSharp.PixelFormats.Rgba32>();
+            }
+
+            CalculatorType type = selectedCalculator();
+            if (type == CalculatorType.Pump)
+            {
+                energyGraphPump.saveGraphImage();
+            }
+            else if (type == CalculatorType.Fan)
+            {
+                energyGraphFan.saveGraphImage();
+            }
+            else
+            {
+                energyGraphCompressor.saveGraphImage();
+            }
+
+            PdfDocumentRenderer renderer = new Report(m_language, m_project, type).CreateDocument();
+            renderer.RenderDocument();
+            renderer.Save(sFileName);
+        }
+
+        /// <summary>
+        /// Shows the selected calculator's report as a table of header, value and unit.
+        /// </summary>
+        private void printPreviewToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            CalculatorType type = selectedCalculator();
+            Report report = new Report(m_language, m_project, type);
+
+            Form preview = new Form();
+            preview.Text = m_language.getMainTitle();
+            preview.Size = new System.Drawing.Size(640, 720);
+            DataGridView grid = new DataGridView();
+            grid.Dock = DockStyle.Fill;
+            grid.ReadOnly = true;
+            grid.AllowUserToAddRows = false;
+            grid.RowHeadersVisible = false;
+            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+            grid.DataSource = type == CalculatorType.Pump ? report.createTablePump()
+                : type == CalculatorType.Fan ? report.createTableFan() : report.createTableCompressor();
+            preview.Controls.Add(grid);
+            preview.ShowDialog();
+            preview.Dispose();
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
