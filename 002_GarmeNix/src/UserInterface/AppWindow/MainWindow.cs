@@ -208,7 +208,6 @@ namespace GarmeNix.UserInterface.AppWindow
             setUnitsToProject();
 
             systemOverviewPump.changeUnits(m_sUnitOfDensity, m_sUnitOfFlow, m_sUnitOfLength, m_sUnitOfPower, m_nfi, m_sBrand);
-            systemOverviewPump.changeUnits(m_sUnitOfDensity, m_sUnitOfFlow, m_sUnitOfLength, m_sUnitOfPower, m_nfi, m_sBrand);
             systemOverviewFan.changeUnits(m_sUnitOfDensity, m_sUnitOfFlow, m_sUnitOfLength, m_sUnitOfPower, m_sUnitOfTemperature, m_sUnitOfPressure, m_nfi, m_sBrand);
             systemOverviewCompressor.changeUnits(m_sUnitOfFlow, m_sUnitOfPower, m_sUnitOfTemperature, m_sUnitOfPressure, m_nfi, m_sBrand);
             paybackPump.changeUnits(m_sCurrency, m_nfi);
@@ -419,14 +418,7 @@ namespace GarmeNix.UserInterface.AppWindow
             m_project.setPumpCarbonDioxideSavingsOnOff(co2EmissionsPump.getCO2SavingsOnOff());
             m_project.setPumpCarbonDioxideSavingsOfAverageCar(co2EmissionsPump.getCO2EmissionsOfAverageCar());
 
-            GraphData systemGraphData = new GraphData();
-            systemGraphData.setXAxisTitle(m_language.getFlow() + " (" + m_sUnitOfFlow + ")");
-            systemGraphData.setYAxisTitle(m_language.getHead() + " (" + m_sUnitOfLength + ")");
-            systemGraphData.setSystemCurveList(systemCurve);
-            systemGraphData.setSystemCurveTitle(m_language.getSystemCurve());
-            systemGraphData.setPumpFanCompressorCuverList(pumpCurve);
-            systemGraphData.setPumpFanCurveTitle(m_language.getPumpCurve());
-            pumpSystemGraph.CreateGraph(systemGraphData);
+            pumpSystemGraph.CreateGraph(systemGraphData(m_language.getHead() + " (" + m_sUnitOfLength + ")", systemCurve, m_language.getPumpCurve(), pumpCurve));
 
             if (energyGraphPump.throttlingSelected())
             {
@@ -438,6 +430,21 @@ namespace GarmeNix.UserInterface.AppWindow
                 energyGraphPump.updateBarGraph(energyBarGraphData(m_language.getOnOff(), dOnOff, dSpeed, dSavingsOnOff,
                     energyGraphPump.getConventionalCheckBoxStatus(), energyGraphPump.getDriveCheckBoxStatus(), energyGraphPump.getSavingsCheckBoxStatus()));
             }
+        }
+
+        /// <summary>
+        /// Data for a system graph: the system curve and the pump's or fan's own curve.
+        /// </summary>
+        private GraphData systemGraphData(string sYAxisTitle, PointPairList systemCurve, string sCurveTitle, PointPairList curve)
+        {
+            GraphData graphData = new GraphData();
+            graphData.setXAxisTitle(m_language.getFlow() + " (" + m_sUnitOfFlow + ")");
+            graphData.setYAxisTitle(sYAxisTitle);
+            graphData.setSystemCurveList(systemCurve);
+            graphData.setSystemCurveTitle(m_language.getSystemCurve());
+            graphData.setPumpFanCompressorCuverList(curve);
+            graphData.setPumpFanCurveTitle(sCurveTitle);
+            return graphData;
         }
 
         /// <summary>
@@ -596,14 +603,7 @@ namespace GarmeNix.UserInterface.AppWindow
             m_project.setFanCarbonDioxideSavingsPitch(co2EmissionsFan.getCO2SavingsPitch());
             m_project.setFanCarbonDioxideSavingsOfAverageCar(co2EmissionsFan.getCO2EmissionsOfAverageCar());
 
-            GraphData systemGraphData = new GraphData();
-            systemGraphData.setXAxisTitle(m_language.getFlow() + " (" + m_sUnitOfFlow + ")");
-            systemGraphData.setYAxisTitle(m_language.getPressure() + " (" + m_sUnitOfPressure + ")");
-            systemGraphData.setSystemCurveList(systemCurve);
-            systemGraphData.setSystemCurveTitle(m_language.getSystemCurve());
-            systemGraphData.setPumpFanCompressorCuverList(fanCurve);
-            systemGraphData.setPumpFanCurveTitle(m_language.getFanCurve());
-            fanSystemGraph.CreateGraph(systemGraphData);
+            fanSystemGraph.CreateGraph(systemGraphData(m_language.getPressure() + " (" + m_sUnitOfPressure + ")", systemCurve, m_language.getFanCurve(), fanCurve));
 
             if (energyGraphFan.dampingSelected())
             {
