@@ -367,6 +367,9 @@ namespace GarmeNix.UserInterface.AppWindow
             pump.setCostOfThrottlingSystemComponents(parse(paybackPump.ThrottlingSystemComponentCost));
             pump.setCostOfOnOffSystemInstallation(parse(paybackPump.OnOffSystemInstallationCost));
             pump.setCostOfOnOffSystemComponents(parse(paybackPump.OnOffSystemComponentCost));
+            pump.setEfficiencyOfFeedingTransformer(parse(co2EmissionsPump.EfficiencyOfFeedingTransformer));
+            pump.setEfficiencyOfPowerTransmissionSystem(parse(co2EmissionsPump.EfficiencyOfPowerTransmissionSystem));
+            pump.setEfficiencyOfPowerPlant(parse(co2EmissionsPump.EfficiencyOfPowerPlant));
             if (!allParsed())
             {
                 return;
