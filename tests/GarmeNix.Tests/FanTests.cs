@@ -96,5 +96,16 @@ namespace GarmeNix.Tests
                 Assert.Equal("0.00", payback.getPaybackTimePitch());
             }
         }
+
+        [Fact]
+        public void PresetButtonsStartDisabledWithNoPresetNamed()
+        {
+            using (MainWindow window = new MainWindow())
+            {
+                SystemOverviewFan fan = find<SystemOverviewFan>(window, "systemOverviewFan");
+                Assert.False(find<System.Windows.Forms.Button>(fan, "systemPresetDeleteButton").Enabled);
+                Assert.False(find<System.Windows.Forms.Button>(fan, "systemPresetSaveButton").Enabled);
+            }
+        }
     }
 }

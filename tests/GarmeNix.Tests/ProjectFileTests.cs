@@ -23,7 +23,11 @@ namespace GarmeNix.Tests
                 "systemOverviewCompressor", "systemTypeComboBox", "systemOverviewCompressor", "compressorNominalFlowTextBox",
                 "pumpDwellTimes", "timePercentage4TextBox", "compressorDwellTimes", "hoursInUsePerYearTextBox",
                 "paybackPump", "energyUsedDriveSystemValueLabel", "paybackFan", "energyUsedDriveSystemValueLabel",
-                "paybackCompressor", "energyUsedDriveSystemValueLabel", "co2EmissionsPump", "co2SavingsThrottleValueLabel" };
+                "paybackCompressor", "energyUsedDriveSystemValueLabel", "co2EmissionsPump", "co2SavingsThrottleValueLabel",
+                "systemOverviewFan", "selectGasComboBox", "systemOverviewFan", "gasDensityValueLabel",
+                "systemOverviewFan", "calculatedPowerOfMotorValueLabel", "systemOverviewCompressor", "selectGasComboBox",
+                "systemOverviewCompressor", "calculatedPowerOfMotorValueLabel",
+                "customerInformationGroupBox", "customerCompanyTextBox", "projectInformationGroupBox", "projectNameTextBox" };
             string[] saved = new string[checks.Length / 2];
 
             using (MainWindow window = new MainWindow())
@@ -39,18 +43,30 @@ namespace GarmeNix.Tests
                 type(find<PaybackPump>(window, "paybackPump"), "energyPriceValueTextBox", "0.1");
                 find<RadioButton>(window, "fanCalculatorRadioButton").Checked = true;
                 SystemOverviewFan fan = find<SystemOverviewFan>(window, "systemOverviewFan");
-                type(fan, "fanNominalFlowTextBox", "10", "fanTotalPressureIncreaseTextBox", "1000", "maximumPressureTextBox", "1500",
-                    "nominalEfficiencyOfFanTextBox", "80", "nominalEfficiencyOfTransmissionTextBox", "98", "ratedPowerOfMotorTextBox", "20");
+                FanTests.typeFan(window, "20");
+                withDialog(find<Button>(fan, "selectGasAddNewButton").PerformClick, form =>
+                {
+                    type(form, "gasNameTextBox", "Flue", "gasDensityTextBox", "0.9");
+                    find<Button>(form, "addButton").PerformClick();
+                });
+                find<ComboBox>(fan, "selectGasComboBox").SelectedItem = "Flue";
                 find<ComboBox>(fan, "systemPresetComboBox").Text = "Fan preset";
                 find<Button>(fan, "systemPresetSaveButton").PerformClick();
                 find<ComboBox>(fan, "systemPresetComboBox").SelectedItem = "Fan preset";
                 SystemOverviewCompressor compressor = find<SystemOverviewCompressor>(window, "systemOverviewCompressor");
                 find<ComboBox>(compressor, "systemTypeComboBox").SelectedIndex = 1;
-                type(compressor, "compressorNominalFlowTextBox", "0.7");
+                CompressorTests.typeCompressor(window);
+                find<RadioButton>(window, "compressorCalculatorRadioButton").Checked = true;
+                withDialog(find<Button>(compressor, "selectGasAddNewButton").PerformClick, form =>
+                {
+                    type(form, "gasNameTextBox", "Nitrogen", "gasHeatCapacityRatioTextBox", "1.3", "gasTemperatureTextBox", "40");
+                    find<Button>(form, "addButton").PerformClick();
+                });
+                find<ComboBox>(compressor, "selectGasComboBox").SelectedItem = "Nitrogen";
                 typeDwellTimes(find<DwellTimes>(window, "pumpDwellTimes"));
                 typeDwellTimes(find<DwellTimes>(window, "fanDwellTimes"));
                 typeDwellTimes(find<DwellTimes>(window, "compressorDwellTimes"));
-                type(window, "customerNameTextBox", "Customer Oy");
+                type(window, "customerNameTextBox", "Customer Oy", "customerCompanyTextBox", "Acme Water", "projectNameTextBox", "Pump Station 3");
                 for (int i = 0; i < saved.Length; i++)
                 {
                     saved[i] = text(window, checks[2 * i], checks[2 * i + 1]);

@@ -850,6 +850,10 @@ namespace GarmeNix.UserInterface.AppWindow
 
         private void information_Changed(object sender, EventArgs e)
         {
+            if (m_bInitializing)
+            {
+                return;
+            }
             storeInformation();
         }
 

@@ -620,7 +620,11 @@ namespace GarmeNix.UserInterface.MainWindow {
             this.changeGasStatus();
             this.loadGas();
             this.inputChanged();
-            m_project.setCompressorSelectedGas(this.getGasName());
+            // During loadProject the restored gas must not be overwritten while the list is
+            // rebuilt.
+            if (!this.m_bLoadingProject) {
+                m_project.setCompressorSelectedGas(this.getGasName());
+            }
         }
 
         /// <summary>

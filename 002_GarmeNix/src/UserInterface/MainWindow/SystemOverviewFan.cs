@@ -719,6 +719,8 @@ namespace GarmeNix.UserInterface.MainWindow
 
             selectGasComboBox.SelectedItem = m_sAir;
             systemPresetComboBox.Text = "";
+            // An already empty text raises no TextChanged, so the buttons are set here.
+            changePresetButtonStatus();
 
             humidityTextBox.Text = "0";
             altitudeTextBox.Text = "0";
@@ -996,7 +998,9 @@ namespace GarmeNix.UserInterface.MainWindow
         }
 
         /// <summary>
-        /// Order matters here. The gas list must exist before the stored gas is selected. The
+        /// Order matters here. Humidity, temperature and altitude come first, because their
+        /// TextChanged recalculates the air density; the gas selected after them leaves its own
+        /// density standing. The gas list must exist before the stored gas is selected. The
         /// preset text is set before the system values because a name matching a list item selects
         /// it and loads that preset; the project's own values then overwrite the loaded ones. Every
         /// setter raises TextChanged, which checks the text and writes it back to the project.
@@ -1004,12 +1008,12 @@ namespace GarmeNix.UserInterface.MainWindow
         public void loadProject()
         {
             m_bLoadingProject = true;
-            updateGasComboBox();
-            setSelectedGas(m_project.getFanSelectedGas());
-            
             Humidity = m_project.getFanHumidity();
             GasTemperature = m_project.getFanTemperature();
             Altitude = m_project.getFanAltitude();
+
+            updateGasComboBox();
+            setSelectedGas(m_project.getFanSelectedGas());
             
             updateSystemPresetCombobox();
             systemPresetComboBox.Text = m_project.getFanSelectedSystemPreset();
