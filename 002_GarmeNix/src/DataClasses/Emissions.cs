@@ -61,6 +61,11 @@ namespace GarmeNix.DataClasses
                 return cc.getName().Equals(sNameOfRegion);
             });
 
+            if (temp == null)
+            {
+                return null;
+            }
+
            MessageBox.Show("Country c: " + temp.getName() + " " + temp.getValue());
             return temp.getValue();
         }
