@@ -341,7 +341,8 @@ namespace GarmeNix.UserInterface.Dialogs
             // Add is enabled only for a non-blank trimmed name that is not already listed (exact,
             // case-sensitive match) and two non-blank numbers.
             if (gasNameTextBox.Text.Trim().Equals("") || gases.Contains(gasNameTextBox.Text.Trim()) ||
-                gasHeatCapacityRatioTextBox.Text.Trim().Equals("") || gasTemperatureTextBox.Text.Trim().Equals(""))
+                gasHeatCapacityRatioTextBox.Text.Trim().Equals("") || gasTemperatureTextBox.Text.Trim().Equals("") ||
+                gasHeatCapacityRatioTextBox.Text.Equals(m_cDecimalSeparator.ToString()) || gasTemperatureTextBox.Text.Equals(m_cDecimalSeparator.ToString()))
             {
                 addButton.Enabled = false;
             }
