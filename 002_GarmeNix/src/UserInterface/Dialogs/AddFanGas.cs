@@ -201,8 +201,9 @@ namespace GarmeNix.UserInterface.Dialogs
         private void changeButtonStatus()
         {
             // The name must not be blank and must not exactly match a listed name
-            // (case-sensitive), and the density must not be empty.
-            if (gasNameTextBox.Text.Trim().Equals("") || gases.Contains(gasNameTextBox.Text) || gasDensityTextBox.Text.Trim().Equals(""))
+            // (case-sensitive), and the density must not be empty or a lone separator.
+            if (gasNameTextBox.Text.Trim().Equals("") || gases.Contains(gasNameTextBox.Text) || gasDensityTextBox.Text.Trim().Equals("") ||
+                gasDensityTextBox.Text.Equals(m_cDecimalSeparator.ToString()))
             {
                 addButton.Enabled = false;
             }
