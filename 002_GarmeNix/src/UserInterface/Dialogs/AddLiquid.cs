@@ -202,7 +202,8 @@ namespace GarmeNix.UserInterface.Dialogs
 			// loadLiquids. The saved name is trimmed the same way.
 			if (liquidNameTextBox.Text.Trim().Equals("") ||
 				liquids.Contains(liquidNameTextBox.Text.Trim()) ||
-				liquidDensityTextBox.Text.Trim().Equals(""))
+				liquidDensityTextBox.Text.Trim().Equals("") ||
+				liquidDensityTextBox.Text.Trim().Equals(m_cDecimalSeparator.ToString()))
 			{
 				addButton.Enabled = false;
 			}
