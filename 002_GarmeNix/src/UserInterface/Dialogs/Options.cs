@@ -223,33 +223,33 @@ namespace GarmeNix.UserInterface.Dialogs
                     {
                         if (node.Name == "language")
                         {
-                            // Each combo box needs a selection whenever its element exists in the
+                            // A combo box with no selection keeps the text already stored in the
                             // file.
-                            node.InnerText = this.languageComboBox.SelectedItem.ToString();
+                            node.InnerText = (this.languageComboBox.SelectedItem ?? node.InnerText).ToString();
                         }
                         else if (node.Name == "unitOfFlow")
                         {
-                            node.InnerText = this.unitOfFlowComboBox.SelectedItem.ToString();
+                            node.InnerText = (this.unitOfFlowComboBox.SelectedItem ?? node.InnerText).ToString();
                         }
                         else if (node.Name == "unitOfPressure")
                         {
-                            node.InnerText = this.unitOfPressureComboBox.SelectedItem.ToString();
+                            node.InnerText = (this.unitOfPressureComboBox.SelectedItem ?? node.InnerText).ToString();
                         }
                         else if (node.Name == "unitOfLength")
                         {
-                            node.InnerText = this.unitOfLengthComboBox.SelectedItem.ToString();
+                            node.InnerText = (this.unitOfLengthComboBox.SelectedItem ?? node.InnerText).ToString();
                         }
                         else if (node.Name == "unitOfDensity")
                         {
-                            node.InnerText = this.unitOfDensityComboBox.SelectedItem.ToString();
+                            node.InnerText = (this.unitOfDensityComboBox.SelectedItem ?? node.InnerText).ToString();
                         }
                         else if (node.Name == "unitOfPower")
                         {
-                            node.InnerText = this.unitOfPowerComboBox.SelectedItem.ToString();
+                            node.InnerText = (this.unitOfPowerComboBox.SelectedItem ?? node.InnerText).ToString();
                         }
                         else if (node.Name == "unitOfTemperature")
                         {
-                            node.InnerText = this.unitOfTemperatureComboBox.SelectedItem.ToString();
+                            node.InnerText = (this.unitOfTemperatureComboBox.SelectedItem ?? node.InnerText).ToString();
                         }
                         else if (node.Name == "currency")
                         {
