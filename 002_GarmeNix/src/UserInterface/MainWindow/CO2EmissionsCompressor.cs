@@ -418,14 +418,7 @@ namespace GarmeNix.UserInterface.MainWindow
             efficiencyOfFeedingTransformerTextBox.Text = "";
             efficiencyOfPowerPlantTextBox.Text = "";
             expectedLifetimeTextBox.Text = "";
-            if (selectCountryRegionComboBox.Items.Contains("World"))
-            {
-                selectCountryRegionComboBox.SelectedItem = "World";
-            }
-            else
-            {
-                selectCountryRegionComboBox.SelectedIndex = 0;
-            }
+            setCountryRegionComboBox("World");
 
         }
         private void efficiencyOfFeedingTransformerTextBox_TextChanged(object sender, EventArgs e)
@@ -466,7 +459,8 @@ namespace GarmeNix.UserInterface.MainWindow
         {
             if (!(sender as TextBox).Text.Trim().Equals(""))
             {
-                if (Double.Parse((sender as TextBox).Text, m_nfi) > 100)
+                Double dValue;
+                if (Double.TryParse((sender as TextBox).Text, NumberStyles.Float | NumberStyles.AllowThousands, m_nfi, out dValue) && dValue > 100)
                 {
                     (sender as TextBox).Text = "100";
                 }
