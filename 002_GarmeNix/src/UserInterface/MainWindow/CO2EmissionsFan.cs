@@ -142,7 +142,8 @@ namespace GarmeNix.UserInterface.MainWindow
 			if (!(sender as TextBox).Text.Trim().Equals("")){
                 // Relies on checkTextBoxContent having run first, so only digits and one separator
                 // reach the parse. A null m_nfi parses with the current culture.
-                if (Double.Parse((sender as TextBox).Text, m_nfi) > 100)
+                double dValue;
+                if (Double.TryParse((sender as TextBox).Text, NumberStyles.Float | NumberStyles.AllowThousands, m_nfi, out dValue) && dValue > 100)
                 {
                     (sender as TextBox).Text = "100";
                 }
@@ -323,11 +324,7 @@ namespace GarmeNix.UserInterface.MainWindow
 			efficiencyOfPowerPlantTextBox.Text = "";
 			expectedLifetimeTextBox.Text = "";
 			//Update region
-			if (selectCountryRegionComboBox.Items.Contains("World")) {
-				selectCountryRegionComboBox.SelectedItem = "World";
-			} else {
-				selectCountryRegionComboBox.SelectedIndex = 0;
-			}
+			setCountryRegionComboBox("World");
         }
         
         /// <summary>
