@@ -296,14 +296,7 @@ namespace GarmeNix.UserInterface.MainWindow
 
             expectedLifetimeTextBox.Text = "";
 
-            if (selectCountryRegionComboBox.Items.Contains("World"))
-            {
-                selectCountryRegionComboBox.SelectedItem = "World";
-            }
-            else
-            {
-                selectCountryRegionComboBox.SelectedIndex = 0;
-            }
+            setCountryRegionComboBox("World");
         }
 
         /// <summary>
