@@ -923,6 +923,7 @@ namespace GarmeNix.UserInterface.MainWindow
                     MessageBox.Show("Error: preset not deleted");
                 }
 
+                systemPresetComboBox.SelectedIndex = -1;
                 updateSystemPresetCombobox();
                 // An empty name is never in the list, so the selection is cleared and both preset
                 // buttons are disabled. The fields keep the deleted preset's values.
@@ -1028,22 +1029,35 @@ namespace GarmeNix.UserInterface.MainWindow
             // project while it is being read.
             m_bLoadingProject = true;
 
+            // The stored pump values are read first, because the selections below can load
+            // default or preset values into the fields, and the fields write to the project.
+            string sNominalFlow = m_project.getPumpNominalFlow();
+            string sNominalHead = m_project.getPumpNominalHead();
+            string sMaximumHead = m_project.getPumpMaximumHead();
+            string sStaticHead = m_project.getPumpStaticHead();
+            string sRatedPowerOfMotor = m_project.getPumpRatedPowerOfMotor();
+            string sSystemVoltage = m_project.getPumpSystemVoltage();
+            string sEfficiencyOfPump = m_project.getPumpNominalEfficiencyOfPump();
+            string sEfficiencyOfMotor = m_project.getPumpNominalEfficiencyOfMotor();
+            string sEfficiencyOfTransmission = m_project.getPumpNominalEfficiencyOfTransmission();
+            string sEfficiencyOfDrive = m_project.getPumpNominalEfficiencyOfDrive();
+
             updateLiquidComboBox();
             setSelectedLiquid(m_project.getPumpSelectedLiquid());
             setSelectedSystemType(m_project.getPumpSelectedSystemType());
             updateSystemPresetCombobox();
             // The preset name is set as text, so a name no longer in the list still shows.
             systemPresetComboBox.Text = m_project.getPumpSelectedSystemPreset();
-            PumpNominalFlow = m_project.getPumpNominalFlow();
-            NominalHead = m_project.getPumpNominalHead();
-            MaximumHead = m_project.getPumpMaximumHead();
-            StaticHead = m_project.getPumpStaticHead();
-            RatedPowerOfMotor = m_project.getPumpRatedPowerOfMotor();
-            SystemVoltage = m_project.getPumpSystemVoltage();
-            NominalEfficiencyOfPump = m_project.getPumpNominalEfficiencyOfPump();
-            NominalEfficiencyOfMotor = m_project.getPumpNominalEfficiencyOfMotor();
-            NominalEfficiencyOfTransmission = m_project.getPumpNominalEfficiencyOfTransmission();
-            NominalEfficiencyOfDrive = m_project.getPumpNominalEfficiencyOfDrive();
+            PumpNominalFlow = sNominalFlow;
+            NominalHead = sNominalHead;
+            MaximumHead = sMaximumHead;
+            StaticHead = sStaticHead;
+            RatedPowerOfMotor = sRatedPowerOfMotor;
+            SystemVoltage = sSystemVoltage;
+            NominalEfficiencyOfPump = sEfficiencyOfPump;
+            NominalEfficiencyOfMotor = sEfficiencyOfMotor;
+            NominalEfficiencyOfTransmission = sEfficiencyOfTransmission;
+            NominalEfficiencyOfDrive = sEfficiencyOfDrive;
             
             m_bLoadingProject = false;
         }
@@ -1360,7 +1374,8 @@ namespace GarmeNix.UserInterface.MainWindow
             // efficiency fields.
             if (!nominalEfficiencyOfTransmissionTextBox.Text.Trim().Equals(""))
             {
-                if ((double.Parse(nominalEfficiencyOfTransmissionTextBox.Text, m_nfi)) > 100)
+                double dValue;
+                if (double.TryParse(nominalEfficiencyOfTransmissionTextBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, m_nfi, out dValue) && dValue > 100)
                 {
                     nominalEfficiencyOfTransmissionTextBox.Text = "100";
                 }
@@ -1376,7 +1391,8 @@ namespace GarmeNix.UserInterface.MainWindow
             checkTextBoxContent(sender);
             if (!nominalEfficiencyOfPumpTextBox.Text.Trim().Equals(""))
             {
-                if ((double.Parse(nominalEfficiencyOfPumpTextBox.Text, m_nfi)) > 100)
+                double dValue;
+                if (double.TryParse(nominalEfficiencyOfPumpTextBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, m_nfi, out dValue) && dValue > 100)
                 {
                     nominalEfficiencyOfPumpTextBox.Text = "100";
                 }
@@ -1392,7 +1408,8 @@ namespace GarmeNix.UserInterface.MainWindow
             checkTextBoxContent(sender);
             if (!nominalEfficiencyOfMotorTextBox.Text.Trim().Equals(""))
             {
-                if ((double.Parse(nominalEfficiencyOfMotorTextBox.Text, m_nfi)) > 100)
+                double dValue;
+                if (double.TryParse(nominalEfficiencyOfMotorTextBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, m_nfi, out dValue) && dValue > 100)
                 {
                     nominalEfficiencyOfMotorTextBox.Text = "100";
                 }
@@ -1407,7 +1424,8 @@ namespace GarmeNix.UserInterface.MainWindow
             checkTextBoxContent(sender);
             if (!nominalEfficiencyOfDriveTextBox.Text.Trim().Equals(""))
             {
-                if ((double.Parse(nominalEfficiencyOfDriveTextBox.Text, m_nfi)) > 100)
+                double dValue;
+                if (double.TryParse(nominalEfficiencyOfDriveTextBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, m_nfi, out dValue) && dValue > 100)
                 {
                     nominalEfficiencyOfDriveTextBox.Text = "100";
                 }
