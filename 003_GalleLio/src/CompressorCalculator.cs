@@ -70,12 +70,11 @@ namespace GalleLio
         }
 
         /// <summary>
-        /// Copies slots 0 to 9 from the argument, so the argument needs at least 10 elements and
-        /// slot 10 keeps its previous value.
+        /// Copies the supplied slots, up to and including slot 10.
         /// </summary>
         public void setCompressorEfficiencyUnderSpeedControlArray(double[] dCompressorEfficiencyUnderSpeedControl)
         {
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < Math.Min(11, dCompressorEfficiencyUnderSpeedControl.Length); i++)
             {
                 m_dCompressorEfficiencyUnderSpeedControl[i] = dCompressorEfficiencyUnderSpeedControl[i];
             }
@@ -101,11 +100,11 @@ namespace GalleLio
         }
 
         /// <summary>
-        /// Copies slots 0 to 9 only, so slot 10 keeps the preset or earlier value.
+        /// Copies the supplied slots, up to and including slot 10.
         /// </summary>
         public void setCompressorEfficiencyUnderTurnvalveControlArray(double[] dCompressorEfficiencyUnderTurnvalveControl)
         {
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < Math.Min(11, dCompressorEfficiencyUnderTurnvalveControl.Length); i++)
             {
                 m_dCompressorEfficiencyUnderTurnvalveControl[i] = dCompressorEfficiencyUnderTurnvalveControl[i];
             }
@@ -131,11 +130,11 @@ namespace GalleLio
         }
 
         /// <summary>
-        /// Copies slots 0 to 9 only, so slot 10 keeps the preset or earlier value.
+        /// Copies the supplied slots, up to and including slot 10.
         /// </summary>
         public void setCompressorEfficiencyUnderModulationControlArray(double[] dCompressorEfficiencyUnderModulationControl)
         {
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < Math.Min(11, dCompressorEfficiencyUnderModulationControl.Length); i++)
             {
                 m_dCompressorEfficiencyUnderModulationControl[i] = dCompressorEfficiencyUnderModulationControl[i];
             }
