@@ -164,7 +164,7 @@ namespace GalleLio
         {
             // dDutyCycle is taken as a fraction of the operating time. Motor rated power is in kW
             // after convertUnitsToSI, so the result is per kWh-scale operating hours.
-            return dDutyCycle * m_dSIMotorRatedPower * m_dModifiedNominalEfficiencyOfPump * m_dModifiedNominalEfficiencyOfMotor * m_dModifiedNominalEfficiencyOfTransmission * m_dTotalOperatingTimePerYear;
+            return dDutyCycle * m_dSIMotorRatedPower / (m_dModifiedNominalEfficiencyOfPump * m_dModifiedNominalEfficiencyOfMotor * m_dModifiedNominalEfficiencyOfTransmission) * m_dTotalOperatingTimePerYear;
         }
 
         //Calculates the total cost of energy per year when speed control is used
