@@ -113,11 +113,11 @@ namespace GalleLio
         }
 
         /// <summary>
-        /// Copies slots 0 to 9 only, so slot 10 keeps its previous value.
+        /// Copies the supplied slots, up to and including slot 10.
         /// </summary>
         public void setPumpEfficiencyUnderSpeedControlArray(double[] dPumpEfficiencyUnderSpeedControl)
         {
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < 11 && i < dPumpEfficiencyUnderSpeedControl.Length; i++)
             {
                 m_dPumpEfficiencyUnderSpeedControl[i] = dPumpEfficiencyUnderSpeedControl[i];
             }
@@ -143,11 +143,11 @@ namespace GalleLio
         }
 
         /// <summary>
-        /// Copies slots 0 to 9 only, so slot 10 keeps its previous value.
+        /// Copies the supplied slots, up to and including slot 10.
         /// </summary>
         public void setPumpEfficiencyUnderThrottleControlArray(double[] dPumpEfficiencyUnderThrottleControl)
         {
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < 11 && i < dPumpEfficiencyUnderThrottleControl.Length; i++)
             {
                 m_dPumpEfficiencyUnderThrottleControl[i] = dPumpEfficiencyUnderThrottleControl[i];
             }
