@@ -700,6 +700,7 @@ namespace GarmeNix.UserInterface.MainWindow {
                 if (!success) {
                     MessageBox.Show("Error: preset not deleted");
                 }
+                this.systemPresetComboBox.SelectedIndex = -1;
                 this.updateSystemPresetCombobox();
                 this.setSystemPreset("");
             }
@@ -849,7 +850,8 @@ namespace GarmeNix.UserInterface.MainWindow {
         private void nominalEfficiencyOfCompressorTextBox_TextChanged(object sender, EventArgs e) {
             checkTextBoxContent(sender);
             if (!this.nominalEfficiencyOfCompressorTextBox.Text.Trim().Equals("")) {
-                if (Double.Parse(this.nominalEfficiencyOfCompressorTextBox.Text, this.m_nfi) > 100) {
+                Double dValue;
+                if (Double.TryParse(this.nominalEfficiencyOfCompressorTextBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, this.m_nfi, out dValue) && dValue > 100) {
                     this.nominalEfficiencyOfCompressorTextBox.Text = "100";
                 }
             }
@@ -860,7 +862,8 @@ namespace GarmeNix.UserInterface.MainWindow {
         private void nominalEfficiencyOfMotorTextBox_TextChanged(object sender, EventArgs e) {
             checkTextBoxContent(sender);
             if (!this.nominalEfficiencyOfMotorTextBox.Text.Trim().Equals("")) {
-                if (Double.Parse(this.nominalEfficiencyOfMotorTextBox.Text, this.m_nfi) > 100) {
+                Double dValue;
+                if (Double.TryParse(this.nominalEfficiencyOfMotorTextBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, this.m_nfi, out dValue) && dValue > 100) {
                     this.nominalEfficiencyOfMotorTextBox.Text = "100";
                 }
             }
@@ -871,7 +874,8 @@ namespace GarmeNix.UserInterface.MainWindow {
         private void nominalEfficiencyOfTransmissionTextBox_TextChanged(object sender, EventArgs e) {
             checkTextBoxContent(sender);
             if (!this.nominalEfficiencyOfTransmissionTextBox.Text.Trim().Equals("")) {
-                if (Double.Parse(this.nominalEfficiencyOfTransmissionTextBox.Text, this.m_nfi) > 100) {
+                Double dValue;
+                if (Double.TryParse(this.nominalEfficiencyOfTransmissionTextBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, this.m_nfi, out dValue) && dValue > 100) {
                     this.nominalEfficiencyOfTransmissionTextBox.Text = "100";
                 }
             }
@@ -882,7 +886,8 @@ namespace GarmeNix.UserInterface.MainWindow {
         private void nominalEfficiencyOfDriveTextBox_TextChanged(object sender, EventArgs e) {
             checkTextBoxContent(sender);
             if (!this.nominalEfficiencyOfDriveTextBox.Text.Trim().Equals("")) {
-                if (Double.Parse(this.nominalEfficiencyOfDriveTextBox.Text, this.m_nfi) > 100) {
+                Double dValue;
+                if (Double.TryParse(this.nominalEfficiencyOfDriveTextBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, this.m_nfi, out dValue) && dValue > 100) {
                     this.nominalEfficiencyOfDriveTextBox.Text = "100";
                 }
             }
