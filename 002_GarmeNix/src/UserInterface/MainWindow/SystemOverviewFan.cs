@@ -344,6 +344,7 @@ namespace GarmeNix.UserInterface.MainWindow
                 // shown instead.
                 if (humidityTextBox.Text.Trim().Equals("")
                     || humidityTextBox.Text.Trim().Equals("-")
+                    || humidityTextBox.Text.Equals(m_cDecimalSeparator.ToString())
                     || altitudeTextBox.Text.Trim().Equals("")
                     || altitudeTextBox.Text.Trim().Equals("-")
                     || gasTemperatureTextBox.Text.Trim().Equals("")
@@ -931,11 +932,11 @@ namespace GarmeNix.UserInterface.MainWindow
         /// </summary>
         private void systemPresetDeleteButton_Click(object sender, EventArgs e)
         {
-            DialogResult result = MessageBox.Show(m_sDeletePresetConfirmation + " " + systemPresetComboBox.SelectedItem.ToString() + "?", "", MessageBoxButtons.YesNo);
+            DialogResult result = MessageBox.Show(m_sDeletePresetConfirmation + " " + systemPresetComboBox.Text.Trim() + "?", "", MessageBoxButtons.YesNo);
             if (result == DialogResult.Yes)
             {
                 bool bSuccess;
-                bSuccess = m_project.removeFanSystemPreset(systemPresetComboBox.SelectedItem.ToString());
+                bSuccess = m_project.removeFanSystemPreset(systemPresetComboBox.Text.Trim());
                 if (!bSuccess)
                 {
                     MessageBox.Show("Error: preset not deleted");
@@ -1041,11 +1042,12 @@ namespace GarmeNix.UserInterface.MainWindow
         private void humidityTextBox_TextChanged(object sender, EventArgs e)
         {
             this.checkTextBoxContent(sender);
+            double dValue;
             if (humidityTextBox.Text.Equals(""))
             {
                 humidityTextBox.Text = "0";
             }
-            else if (double.Parse(humidityTextBox.Text, m_nfi) > 100)
+            else if (double.TryParse(humidityTextBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, m_nfi, out dValue) && dValue > 100)
             {
                 humidityTextBox.Text = "100";
             }
@@ -1142,7 +1144,8 @@ namespace GarmeNix.UserInterface.MainWindow
             this.checkTextBoxContent(sender);
             // Efficiencies are capped at 100 percent, so "105" becomes "100". Empty text stays
             // empty.
-            if (!nominalEfficiencyOfTransmissionTextBox.Text.Trim().Equals("") && double.Parse(nominalEfficiencyOfTransmissionTextBox.Text, m_nfi) > 100)
+            double dValue;
+            if (!nominalEfficiencyOfTransmissionTextBox.Text.Trim().Equals("") && double.TryParse(nominalEfficiencyOfTransmissionTextBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, m_nfi, out dValue) && dValue > 100)
             {
                 nominalEfficiencyOfTransmissionTextBox.Text = "100";
             }
@@ -1154,7 +1157,8 @@ namespace GarmeNix.UserInterface.MainWindow
         private void nominalEfficiencyOfFanTextBox_TextChanged(object sender, EventArgs e)
         {
             this.checkTextBoxContent(sender);
-            if (!nominalEfficiencyOfFanTextBox.Text.Trim().Equals("") && double.Parse(nominalEfficiencyOfFanTextBox.Text, m_nfi) > 100)
+            double dValue;
+            if (!nominalEfficiencyOfFanTextBox.Text.Trim().Equals("") && double.TryParse(nominalEfficiencyOfFanTextBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, m_nfi, out dValue) && dValue > 100)
             {
                 nominalEfficiencyOfFanTextBox.Text = "100";
             }
@@ -1165,7 +1169,8 @@ namespace GarmeNix.UserInterface.MainWindow
         private void nominalEfficiencyOfMotorTextBox_TextChanged(object sender, EventArgs e)
         {
             this.checkTextBoxContent(sender);
-            if (!nominalEfficiencyOfMotorTextBox.Text.Trim().Equals("") && double.Parse(nominalEfficiencyOfMotorTextBox.Text, m_nfi) > 100)
+            double dValue;
+            if (!nominalEfficiencyOfMotorTextBox.Text.Trim().Equals("") && double.TryParse(nominalEfficiencyOfMotorTextBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, m_nfi, out dValue) && dValue > 100)
             {
                 nominalEfficiencyOfMotorTextBox.Text = "100";
             }
@@ -1176,7 +1181,8 @@ namespace GarmeNix.UserInterface.MainWindow
         private void nominalEfficiencyOfDriveTextBox_TextChanged(object sender, EventArgs e)
         {
             this.checkTextBoxContent(sender);
-            if (!nominalEfficiencyOfDriveTextBox.Text.Trim().Equals("") && double.Parse(nominalEfficiencyOfDriveTextBox.Text, m_nfi) > 100)
+            double dValue;
+            if (!nominalEfficiencyOfDriveTextBox.Text.Trim().Equals("") && double.TryParse(nominalEfficiencyOfDriveTextBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, m_nfi, out dValue) && dValue > 100)
             {
                 nominalEfficiencyOfDriveTextBox.Text = "100";
             }
