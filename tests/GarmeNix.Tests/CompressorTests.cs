@@ -110,11 +110,16 @@ namespace GarmeNix.Tests
                 find<ComboBox>(panel, "systemPresetComboBox").Text = "P1";
                 find<Button>(panel, "systemPresetSaveButton").PerformClick();
                 Assert.Contains("P1", project.getCompressorRotarySystemPresetNames());
+                type(panel, "compressorNominalFlowTextBox", "2");
+                find<ComboBox>(panel, "systemPresetComboBox").Text = "P2";
+                find<Button>(panel, "systemPresetSaveButton").PerformClick();
 
-                find<ComboBox>(panel, "systemPresetComboBox").Text = "P1";
+                find<ComboBox>(panel, "systemPresetComboBox").SelectedItem = "P1";
+                string sFlow = panel.CompressorNominalFlow;
                 withDialog(find<Button>(panel, "systemPresetDeleteButton").PerformClick, form => answer(form, DialogResult.Yes));
 
                 Assert.DoesNotContain("P1", project.getCompressorRotarySystemPresetNames());
+                Assert.Equal(sFlow, panel.CompressorNominalFlow);
             }
         }
 

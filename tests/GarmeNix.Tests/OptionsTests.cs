@@ -27,6 +27,18 @@ namespace GarmeNix.Tests
         }
 
         [Fact]
+        public void OkKeepsAStoredUnitThatMatchesNoItem()
+        {
+            setOption("unitOfPower", "MW");
+            using (MainWindow window = new MainWindow())
+            {
+                withDialog(menuItem(window, "optionsToolStripMenuItem"), options => find<Button>(options, "okButton").PerformClick());
+
+                Assert.Contains("<unitOfPower>MW</unitOfPower>", File.ReadAllText("Options/Options.xml"));
+            }
+        }
+
+        [Fact]
         public void CancelChangesNothing()
         {
             using (MainWindow window = new MainWindow())

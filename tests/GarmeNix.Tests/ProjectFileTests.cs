@@ -40,6 +40,7 @@ namespace GarmeNix.Tests
                 find<ComboBox>(pump, "systemPresetComboBox").Text = "Pump preset";
                 find<Button>(pump, "systemPresetSaveButton").PerformClick();
                 find<ComboBox>(pump, "systemPresetComboBox").SelectedItem = "Pump preset";
+                type(pump, "pumpNominalFlowTextBox", "0.12");
                 type(find<PaybackPump>(window, "paybackPump"), "energyPriceValueTextBox", "0.1");
                 find<RadioButton>(window, "fanCalculatorRadioButton").Checked = true;
                 SystemOverviewFan fan = find<SystemOverviewFan>(window, "systemOverviewFan");

@@ -70,6 +70,8 @@ namespace GarmeNix.Tests
                 Assert.Equal(dSpeed.ToString("0", c), payback.getEnergyUsedPerYearForDriveSystem());
                 Assert.Equal(dThrottle.ToString("0", c), payback.getEnergyUsedPerYearForThrottlingControl());
                 Assert.Equal(calculator.calculateTotalEnergyRequiredOverOneYearForOnOffControl().ToString("0", c), payback.getEnergyUsedPerYearForOnOffControl());
+                // On/off runs at rated power for the dwell-weighted flow share 0.55, drawing more than it delivers.
+                Assert.Equal((0.55 * 40 / (0.75 * 0.9 * 0.98) * 8000).ToString("0", c), payback.getEnergyUsedPerYearForOnOffControl());
                 Assert.Equal(calculator.calculateTotalEnergyCostPerYearForSpeedControl().ToString("0", c), payback.getEnergyCostPerYearForDrivesystem());
                 Assert.Equal(calculator.calculatePaybackTimeThrottleControl().ToString("0.00", c), payback.getPaybackTimeThrottle());
                 Assert.Equal(calculator.calculateRequiredShaftPower().ToString("0.##", c), find<SystemOverviewPump>(window, "systemOverviewPump").CalculatedPowerOfMotor);
@@ -117,6 +119,35 @@ namespace GarmeNix.Tests
         }
 
         [Fact]
+        public void AddDialogsKeepAddDisabledForALoneSeparator()
+        {
+            using (MainWindow window = new MainWindow())
+            {
+                window.Show();
+                string[] dialogs = { "systemOverviewPump", "selectLiquidAddNewButton", "liquidNameTextBox", "liquidDensityTextBox",
+                    "systemOverviewFan", "selectGasAddNewButton", "gasNameTextBox", "gasDensityTextBox",
+                    "systemOverviewCompressor", "selectGasAddNewButton", "gasNameTextBox", "gasHeatCapacityRatioTextBox" };
+                string[] radios = { "pumpCalculatorRadioButton", "fanCalculatorRadioButton", "compressorCalculatorRadioButton" };
+                for (int i = 0; i < dialogs.Length; i += 4)
+                {
+                    find<RadioButton>(window, radios[i / 4]).Checked = true;
+                    bool bAddEnabled = true;
+                    withDialog(find<Button>(window.Controls.Find(dialogs[i], true)[0], dialogs[i + 1]).PerformClick, form =>
+                    {
+                        foreach (Control box in form.Controls.Find("gasTemperatureTextBox", true))
+                        {
+                            box.Text = "40";
+                        }
+                        type(form, dialogs[i + 2], "Oil", dialogs[i + 3], ".");
+                        bAddEnabled = find<Button>(form, "addButton").Enabled;
+                        form.Close();
+                    });
+                    Assert.False(bAddEnabled, dialogs[i + 3]);
+                }
+            }
+        }
+
+        [Fact]
         public void HalfTypedValueSkipsTheCalculationWithoutError()
         {
             using (MainWindow window = new MainWindow())
@@ -128,6 +159,16 @@ namespace GarmeNix.Tests
 
                 Assert.Equal(sPower, find<SystemOverviewPump>(window, "systemOverviewPump").CalculatedPowerOfMotor);
                 Assert.Equal(new DataClasses.Language().getNotAllCouldBeParsedText(), find<StatusStrip>(window, "statusStrip").Items[0].Text);
+
+                // A lone separator in a percentage box, where the clamp to 100 parses the text.
+                string[] boxes = { "systemOverviewPump", "nominalEfficiencyOfPumpTextBox", "systemOverviewFan", "nominalEfficiencyOfFanTextBox",
+                    "systemOverviewFan", "humidityTextBox", "systemOverviewCompressor", "nominalEfficiencyOfCompressorTextBox",
+                    "co2EmissionsFan", "efficiencyOfPowerPlantTextBox", "co2EmissionsCompressor", "efficiencyOfPowerPlantTextBox" };
+                for (int i = 0; i < boxes.Length; i += 2)
+                {
+                    type(window.Controls.Find(boxes[i], true)[0], boxes[i + 1], ".");
+                    Assert.Equal(".", find<TextBox>(window.Controls.Find(boxes[i], true)[0], boxes[i + 1]).Text);
+                }
             }
         }
     }

@@ -40,12 +40,15 @@ namespace GarmeNix.Tests
         [Fact]
         public void Co2PanelKeepsRegionByName()
         {
-            System.IO.File.WriteAllText("Data/Emissions.xml", "<emissions><country><name>World</name><value>502</value></country>"
-                + "<country><name>North</name><value>100</value></country></emissions>");
+            System.IO.File.WriteAllText("Data/Emissions.xml", "<emissions><country><name>North</name><value>100</value></country>"
+                + "<country><name>World</name><value>502</value></country></emissions>");
 
             using (MainWindow window = new MainWindow())
             {
                 CO2EmissionsPump co2 = find<CO2EmissionsPump>(window, "co2EmissionsPump");
+                Assert.Equal("World", co2.getCountryRegionComboBox());
+                Assert.Equal("World", find<CO2EmissionsFan>(window, "co2EmissionsFan").getCountryRegionComboBox());
+                Assert.Equal("World", find<CO2EmissionsCompressor>(window, "co2EmissionsCompressor").getCountryRegionComboBox());
                 co2.setCountryRegionComboBox("North");
 
                 Assert.Equal("North", co2.getCountryRegionComboBox());
