@@ -806,15 +806,12 @@ namespace GarmeNix.UserInterface.MainWindow
         private void systemPresetComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Index -1 means a typed or cleared name, so there is nothing to load. Button state is
-            // still refreshed.
-            if (!m_bChangingUnits && !m_bSettingLanguage && systemPresetComboBox.SelectedIndex != -1)
+            // still refreshed. During loadProject a preset is not loaded either: its values would be
+            // written into the project before the project's own values are read.
+            if (!m_bChangingUnits && !m_bSettingLanguage && !m_bLoadingProject && systemPresetComboBox.SelectedIndex != -1)
             {
                 loadPreset();
-
-                if (!m_bLoadingProject)
-                {
-                    m_project.setPumpSelectedSystemPreset(systemPresetComboBox.SelectedItem.ToString());
-                }
+                m_project.setPumpSelectedSystemPreset(systemPresetComboBox.SelectedItem.ToString());
             }
             
             changePresetButtonStatus();
@@ -1029,35 +1026,22 @@ namespace GarmeNix.UserInterface.MainWindow
             // project while it is being read.
             m_bLoadingProject = true;
 
-            // The stored pump values are read first, because the selections below can load
-            // default or preset values into the fields, and the fields write to the project.
-            string sNominalFlow = m_project.getPumpNominalFlow();
-            string sNominalHead = m_project.getPumpNominalHead();
-            string sMaximumHead = m_project.getPumpMaximumHead();
-            string sStaticHead = m_project.getPumpStaticHead();
-            string sRatedPowerOfMotor = m_project.getPumpRatedPowerOfMotor();
-            string sSystemVoltage = m_project.getPumpSystemVoltage();
-            string sEfficiencyOfPump = m_project.getPumpNominalEfficiencyOfPump();
-            string sEfficiencyOfMotor = m_project.getPumpNominalEfficiencyOfMotor();
-            string sEfficiencyOfTransmission = m_project.getPumpNominalEfficiencyOfTransmission();
-            string sEfficiencyOfDrive = m_project.getPumpNominalEfficiencyOfDrive();
-
             updateLiquidComboBox();
             setSelectedLiquid(m_project.getPumpSelectedLiquid());
             setSelectedSystemType(m_project.getPumpSelectedSystemType());
             updateSystemPresetCombobox();
             // The preset name is set as text, so a name no longer in the list still shows.
             systemPresetComboBox.Text = m_project.getPumpSelectedSystemPreset();
-            PumpNominalFlow = sNominalFlow;
-            NominalHead = sNominalHead;
-            MaximumHead = sMaximumHead;
-            StaticHead = sStaticHead;
-            RatedPowerOfMotor = sRatedPowerOfMotor;
-            SystemVoltage = sSystemVoltage;
-            NominalEfficiencyOfPump = sEfficiencyOfPump;
-            NominalEfficiencyOfMotor = sEfficiencyOfMotor;
-            NominalEfficiencyOfTransmission = sEfficiencyOfTransmission;
-            NominalEfficiencyOfDrive = sEfficiencyOfDrive;
+            PumpNominalFlow = m_project.getPumpNominalFlow();
+            NominalHead = m_project.getPumpNominalHead();
+            MaximumHead = m_project.getPumpMaximumHead();
+            StaticHead = m_project.getPumpStaticHead();
+            RatedPowerOfMotor = m_project.getPumpRatedPowerOfMotor();
+            SystemVoltage = m_project.getPumpSystemVoltage();
+            NominalEfficiencyOfPump = m_project.getPumpNominalEfficiencyOfPump();
+            NominalEfficiencyOfMotor = m_project.getPumpNominalEfficiencyOfMotor();
+            NominalEfficiencyOfTransmission = m_project.getPumpNominalEfficiencyOfTransmission();
+            NominalEfficiencyOfDrive = m_project.getPumpNominalEfficiencyOfDrive();
             
             m_bLoadingProject = false;
         }
