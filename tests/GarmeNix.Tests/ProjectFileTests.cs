@@ -54,6 +54,7 @@ namespace GarmeNix.Tests
                 find<ComboBox>(fan, "systemPresetComboBox").Text = "Fan preset";
                 find<Button>(fan, "systemPresetSaveButton").PerformClick();
                 find<ComboBox>(fan, "systemPresetComboBox").SelectedItem = "Fan preset";
+                type(fan, "fanNominalFlowTextBox", "12");
                 SystemOverviewCompressor compressor = find<SystemOverviewCompressor>(window, "systemOverviewCompressor");
                 find<ComboBox>(compressor, "systemTypeComboBox").SelectedIndex = 1;
                 CompressorTests.typeCompressor(window);

@@ -42,22 +42,34 @@ namespace GarmeNix.Tests
         }
 
         [Fact]
-        public void LiftingPumpTableHasSystemTypeAndStaticHead()
+        public void ReportTablesHoldPumpInputsAndSavingsUnderTheirHeading()
         {
             using (MainWindow window = new MainWindow())
             {
                 PumpTests.typePump(window);
                 Language language = new Language();
-                DataTable table = null;
-                withDialog(menuItem(window, "printPreviewToolStripMenuItem"), delegate (Form preview)
+                System.Func<DataRow[]> preview = delegate
                 {
-                    table = (DataTable)preview.Controls.OfType<DataGridView>().First().DataSource;
-                    preview.Close();
-                });
+                    DataTable table = null;
+                    withDialog(menuItem(window, "printPreviewToolStripMenuItem"), delegate (Form form)
+                    {
+                        table = (DataTable)form.Controls.OfType<DataGridView>().First().DataSource;
+                        form.Close();
+                    });
+                    return table.Rows.Cast<DataRow>().ToArray();
+                };
+                // The first row under the energy cost savings heading is a saving, not the on/off cost.
+                System.Func<DataRow[], object> firstSaving = rows =>
+                    rows[System.Array.FindIndex(rows, row => row["header"].Equals(language.getEnergyCostSavingsLabel())) + 1]["header"];
 
-                DataRow[] rows = table.Rows.Cast<DataRow>().ToArray();
-                Assert.Contains(rows, row => row["header"].Equals(language.getSystemTypeLabel()) && row["value"].Equals(language.getLiftingSystem()));
-                Assert.Contains(rows, row => row["header"].Equals(language.getStaticHeadLabel()) && row["value"].Equals("5"));
+                DataRow[] pumpRows = preview();
+                Assert.Contains(pumpRows, row => row["header"].Equals(language.getSystemTypeLabel()) && row["value"].Equals(language.getLiftingSystem()));
+                Assert.Contains(pumpRows, row => row["header"].Equals(language.getStaticHeadLabel()) && row["value"].Equals("5"));
+                Assert.Equal(language.getDriveCostDifferenceThrottlingControlLabel(), firstSaving(pumpRows));
+
+                CompressorTests.typeCompressor(window);
+                find<RadioButton>(window, "compressorCalculatorRadioButton").Checked = true;
+                Assert.Equal(language.getDriveCostDifferenceTurnvalveControlLabel(), firstSaving(preview()));
             }
         }
     }

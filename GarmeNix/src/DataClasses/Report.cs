@@ -2612,13 +2612,6 @@ namespace GarmeNix.DataClasses
             tableData.Rows.Add(rowEneryCostSavingsHeader);
 
 
-            DataRow rowDiffCostOOC = tableData.NewRow();
-            rowDiffCostOOC["header"] = language.getOnOffControlLabel();
-            rowDiffCostOOC["value"] = project.getPumpEnergyCostOnOff();
-            rowDiffCostOOC["unit"] = project.getCurrency().ToString();
-            tableData.Rows.Add(rowDiffCostOOC);
-
-
             DataRow rowDiffCostTC = tableData.NewRow();
             rowDiffCostTC["header"] = language.getDriveCostDifferenceThrottlingControlLabel();
             rowDiffCostTC["value"] = project.getPumpCostDifferenceDriveThrottle();
@@ -3067,12 +3060,6 @@ namespace GarmeNix.DataClasses
             tableData.Rows.Add(rowEneryCostSavingsHeader);
 
             
-            DataRow rowDiffCostOOC = tableData.NewRow();
-            rowDiffCostOOC["header"] = language.getOnOffControlLabel();
-            rowDiffCostOOC["value"] = project.getCompressorEnergyCostOnOff();
-            rowDiffCostOOC["unit"] = project.getCurrency().ToString();
-            tableData.Rows.Add(rowDiffCostOOC);
-
             DataRow rowDiffCostTC = tableData.NewRow();
             rowDiffCostTC["header"] = language.getDriveCostDifferenceTurnvalveControlLabel();
             rowDiffCostTC["value"] = project.getCompressorCostDifferenceDriveTurnvalve();

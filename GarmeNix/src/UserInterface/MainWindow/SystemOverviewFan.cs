@@ -774,12 +774,14 @@ namespace GarmeNix.UserInterface.MainWindow
         }
 
         /// <summary>
-        /// A preset is loaded only on a real selection, not during a unit change, a language change
-        /// or a list rebuild. Convert.ToString gives "" when nothing is selected.
+        /// A preset is loaded only on a real selection, not during a unit change, a language change,
+        /// a list rebuild or a project load, where its values would be written into the project
+        /// before the project's own values are read. Convert.ToString gives "" when nothing is
+        /// selected.
         /// </summary>
         private void systemPresetComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!m_bChangingUnits && !m_bSettingLanguage && !m_bUpdatingSystemPresets && systemPresetComboBox.SelectedIndex != -1)
+            if (!m_bChangingUnits && !m_bSettingLanguage && !m_bUpdatingSystemPresets && !m_bLoadingProject && systemPresetComboBox.SelectedIndex != -1)
             {
                 loadPreset();
             }
@@ -1001,10 +1003,10 @@ namespace GarmeNix.UserInterface.MainWindow
         /// <summary>
         /// Order matters here. Humidity, temperature and altitude come first, because their
         /// TextChanged recalculates the air density; the gas selected after them leaves its own
-        /// density standing. The gas list must exist before the stored gas is selected. The
-        /// preset text is set before the system values because a name matching a list item selects
-        /// it and loads that preset; the project's own values then overwrite the loaded ones. Every
-        /// setter raises TextChanged, which checks the text and writes it back to the project.
+        /// density standing. The gas list must exist before the stored gas is selected. A preset
+        /// name matching a list item selects it without loading that preset, so the project's own
+        /// values follow. Every setter raises TextChanged, which checks the text and writes it back
+        /// to the project.
         /// </summary>
         public void loadProject()
         {
